@@ -1,0 +1,10 @@
+using REX.Common;
+
+namespace REX.DSteelConnB2BEP.Main {
+	/// <summary>
+	/// Declares no members of its own, so all behaviour comes from REXExtensionObject.
+	/// </summary>
+	public class DataBar : REXExtensionObject {
+		public DataBar(REXExtension Ext) : base(Ext) {}
+	}
+}
