@@ -389,7 +389,9 @@ namespace REX.DSteelConnB2BEP
             EURO2004_POL = 524,
             EURO2004_ESP = 525,
             EURO2004_FRA = 526,
-            EURO2004_SWE = 527
+            EURO2004_SWE = 527,
+            CSN = 528,
+            IS = 529
         }
 
         /// <summary>

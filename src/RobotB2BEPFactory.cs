@@ -361,8 +361,8 @@ namespace REX.DSteelConnB2BEP
             GetData(data.Bolts, m_JointKnee);
 
             // Brackets
-            GetData(data.BracketUpper, m_JointKnee.BracketUp, m_JointKnee.StiffTypeUp); m_JointKnee.StiffTypeUp = m_JointKnee.StiffTypeUp = data.BracketUpper.type;
-            GetData(data.BracketLower, m_JointKnee.BracketLow, m_JointKnee.StiffTypeLow); m_JointKnee.StiffTypeLow = m_JointKnee.StiffTypeLow = data.BracketLower.type;
+            GetData(data.BracketUpper, m_JointKnee.BracketUp, m_JointKnee.StiffTypeUp); m_JointKnee.StiffTypeUp = m_JointKnee.StiffTypeUp = (IRJointKneeReinfType)data.BracketUpper.type;
+            GetData(data.BracketLower, m_JointKnee.BracketLow, m_JointKnee.StiffTypeLow); m_JointKnee.StiffTypeLow = m_JointKnee.StiffTypeLow = (IRJointKneeReinfType)data.BracketLower.type;
 
             // Tension plates
             GetData(data.TensionPlateUpper, m_JointKnee.TensionPlateUp); if (data.TensionPlateUpper.exist) m_JointKnee.set_Material(IRJointKneeMaterials.I_JKM_SPEC_TENSION_UPPER, data.TensionPlateUpper.materialName);
@@ -638,7 +638,7 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private void GetData(BracketParams par, RJointKneeBracket jointKneeBracket, IRJointKneeReinfType reinfType)
         {
-            reinfType = par.type;
+            reinfType = (IRJointKneeReinfType)par.type;
 
             REXUnits units = ThisExtension.Units;
 
@@ -655,7 +655,7 @@ namespace REX.DSteelConnB2BEP
         {
             // The stiffener type is taken from the argument passed for that side, not from the
             // bracket object.
-            par.type = reinfType;
+            par.type = (BracketParams.Type)reinfType;
 
             REXUnits units = ThisExtension.Units;
 
@@ -689,8 +689,8 @@ namespace REX.DSteelConnB2BEP
             jointKneeCode.CoeffGammaM3 = ThisExtension.Units.Interface(par.Gamma3, DEFAULT_eu_none);
             jointKneeCode.CoeffKsi = ThisExtension.Units.Interface(par.Ks, DEFAULT_eu_none);
             jointKneeCode.CoeffMi = ThisExtension.Units.Interface(par.Mi, DEFAULT_eu_none);
-            jointKneeCode.FrameType = par.FrameType;
-            jointKneeCode.GloblalAnalysisType = par.GlobAnalType;
+            jointKneeCode.FrameType = (IRJointFrameType)par.FrameType;
+            jointKneeCode.GloblalAnalysisType = (IRJointGlobalAnalysisType)par.GlobAnalType;
             jointKneeCode.RealBeamLength = ThisExtension.Units.Interface(par.Length, lengthUnit);
         }
 
@@ -712,8 +712,8 @@ namespace REX.DSteelConnB2BEP
             par.Gamma3 = ThisExtension.Units.BaseFromInterface(jointKneeCode.CoeffGammaM3, DEFAULT_eu_none);
             par.Ks = ThisExtension.Units.BaseFromInterface(jointKneeCode.CoeffKsi, DEFAULT_eu_none);
             par.Mi = ThisExtension.Units.BaseFromInterface(jointKneeCode.CoeffMi, DEFAULT_eu_none);
-            par.FrameType = jointKneeCode.FrameType;
-            par.GlobAnalType = jointKneeCode.GloblalAnalysisType;
+            par.FrameType = (ParamEC32.JointFrameType)jointKneeCode.FrameType;
+            par.GlobAnalType = (ParamEC32.GlobalAnalysisType)jointKneeCode.GloblalAnalysisType;
             par.Length = ThisExtension.Units.BaseFromInterface(jointKneeCode.RealBeamLength, lengthUnit);
         }
 
@@ -841,8 +841,8 @@ namespace REX.DSteelConnB2BEP
             par.VerBeam.downThick = jointKnee.WebBeamStiffenerVLower.Thick;
 
             // Additional web
-            par.AddClmnWeb.type = jointKnee.WebStiffType;
-            par.AddClmnWeb.Diagonal.type = jointKnee.StiffDiag.Type;
+            par.AddClmnWeb.type = (StiffenersParams.AdditionalOnColumn.Type)jointKnee.WebStiffType;
+            par.AddClmnWeb.Diagonal.type = (StiffenersParams.AdditionalOnColumn.DiagonalOnWeb.Type)jointKnee.StiffDiag.Type;
             par.AddClmnWeb.Diagonal.thick = jointKnee.StiffDiag.Thick;
             // Any web plate type other than bilateral is read as one-sided.
             par.AddClmnWeb.Plate.bilateral = jointKnee.WebPlate.Type == IRJointWebType.I_JWT_BILATERAL;
@@ -885,8 +885,8 @@ namespace REX.DSteelConnB2BEP
             jointKnee.WebBeamStiffenerVLower.Width = jointKnee.WebBeamStiffenerVUpper.Width;
 
             // Additional web
-            jointKnee.StiffDiag.Type = par.AddClmnWeb.Diagonal.type;
-            jointKnee.WebStiffType = par.AddClmnWeb.type;
+            jointKnee.StiffDiag.Type = (IRJointStiffDiagType)par.AddClmnWeb.Diagonal.type;
+            jointKnee.WebStiffType = (IRJointWebStiffType)par.AddClmnWeb.type;
             jointKnee.StiffDiag.Thick = par.AddClmnWeb.Diagonal.thick;
             jointKnee.WebPlate.Type = par.AddClmnWeb.Plate.bilateral == true ? IRJointWebType.I_JWT_BILATERAL : IRJointWebType.I_JWT_ONE_SIDED;
             jointKnee.WebPlate.Width = par.AddClmnWeb.Plate.Dimens.dimX;

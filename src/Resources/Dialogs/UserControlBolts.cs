@@ -462,9 +462,9 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 					break;
 				case Data.JointCodeNumber.EURO:
 				case Data.JointCodeNumber.CSN:
-				case Data.JointCodeNumber.SNiP:
+				case Data.JointCodeNumber.SNIP:
 				case Data.JointCodeNumber.IS:
-				case Data.JointCodeNumber.BS:
+				case Data.JointCodeNumber.BS5950:
 					double d = m_Data.Bolts.diameter;
 					double num5 = 0.0;
 					if (d < 0.016)
