@@ -103,7 +103,8 @@ namespace REX.Controls.Forms
                 return;
             }
             string separator = (ComplexSeparator ?? ";") + (ComplexSpaceSeparator ? " " : "");
-            Text = string.Join(separator, values.Select(v => Show(Units.ToShown(v, UnitObject.UnitType))));
+            string unit = Units.UnitName(UnitObject.UnitType);
+            Text = string.Join(separator, values.Select(v => Show(Units.ToShown(v, UnitObject.UnitType)))) + (unit.Length > 0 ? " " + unit : "");
         }
 
         private string Show(double shown)
@@ -136,10 +137,10 @@ namespace REX.Controls.Forms
                 if (ComplexSpaceSeparator)
                     separators.Add(" ");
             }
-            string text = Text.Trim();
             string unit = Units.UnitName(UnitObject.UnitType);
+            string text = Text.Trim();
             if (unit.Length > 0 && text.EndsWith(unit))
-                text = text.Substring(0, text.Length - unit.Length);
+                text = text.Substring(0, text.Length - unit.Length).Trim();
             string[] tokens = text.Split(separators.ToArray(), StringSplitOptions.RemoveEmptyEntries);
             if (tokens.Length == 0 || (!list && tokens.Length > 1))
                 return null;
