@@ -187,7 +187,19 @@ namespace REX.Controls.Forms
         protected override void OnEnabledChanged(EventArgs e)
         {
             base.OnEnabledChanged(e);
+            ShowColor();
             ShowValues();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ShowColor();
+        }
+
+        private void ShowColor()
+        {
+            BackColor = Enabled ? SystemColors.Window : (ColorBackgroundDisabled.IsEmpty ? SystemColors.Control : ColorBackgroundDisabled);
         }
     }
 
