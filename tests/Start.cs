@@ -29,6 +29,16 @@ namespace Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
+        /// <summary>
+        /// Types the text into the box and leaves it, as a user does; returns what the box shows then.
+        /// </summary>
+        public static string TypeInto(REX.Controls.Forms.REXEditBox box, string text)
+        {
+            box.Text = text;
+            Call(box, "OnLeave", EventArgs.Empty);
+            return box.Text;
+        }
+
         public static object Call(object owner, string name, params object[] args)
         {
             return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
