@@ -1,5 +1,5 @@
 // Stand-in for the framework's host-side controls (REX.Common.Robot, REX.Common.Robot.Components): the joint
-// label control and the member control that shows a member's section, sizes and material, with a button to
+// label control and the member control that shows a member's section and material, with a button to
 // pick another section from the host's section table.
 using System;
 using System.Drawing;
@@ -47,7 +47,7 @@ namespace REX.Common.Robot.Components
     public delegate void SetDialogDelegate();
 
     /// <summary>
-    /// The section name with the button that picks another, the material combo, and the section's sizes.
+    /// The section name with the button that picks another and the material combo.
     /// </summary>
     public class ProfileLabels : Panel
     {
@@ -55,12 +55,11 @@ namespace REX.Common.Robot.Components
         public Button sectionButton = new Button { Location = new Point(66, 2), Size = new Size(110, 23) };
         public Label materialLabel = new Label { Location = new Point(3, 33), Size = new Size(60, 16), Text = "Material" };
         public ComboBox materialCombo = new ComboBox { Location = new Point(66, 30), Size = new Size(110, 21), DropDownStyle = ComboBoxStyle.DropDownList };
-        public Label sizesLabel = new Label { Location = new Point(3, 56), Size = new Size(250, 16) };
 
         public ProfileLabels()
         {
-            Size = new Size(258, 76);
-            Controls.AddRange(new Control[] { sectionLabel, sectionButton, materialLabel, materialCombo, sizesLabel });
+            Size = new Size(258, 56);
+            Controls.AddRange(new Control[] { sectionLabel, sectionButton, materialLabel, materialCombo });
         }
     }
 
@@ -96,7 +95,7 @@ namespace REX.Common.Robot.Components
             usrCtrlProfileLabels.materialCombo.Items.Clear();
             usrCtrlProfileLabels.materialCombo.Items.AddRange(materials);
             usrCtrlProfileLabels.materialCombo.SelectedItem = member.Material;
-            ShowSection();
+            usrCtrlProfileLabels.sectionButton.Text = section.name;
         }
 
         /// <summary>
@@ -118,14 +117,6 @@ namespace REX.Common.Robot.Components
                 section.materialName = member.Material;
             }
             member.Section = section.name;
-        }
-
-        private void ShowSection()
-        {
-            usrCtrlProfileLabels.sectionButton.Text = section.name;
-            var d = section.Dimens;
-            Func<double, string> mm = v => (v * 1000).ToString("0.#", CultureInfo.CurrentCulture);
-            usrCtrlProfileLabels.sizesLabel.Text = "h " + mm(d.h) + "  b " + mm(d.b) + "  tw " + mm(d.tw) + "  tf " + mm(d.tf) + "  r " + mm(d.r) + " mm";
         }
 
         /// <summary>
@@ -156,7 +147,7 @@ namespace REX.Common.Robot.Components
             RobotDataManagers.ReadSectionData(info.Node, member, ref read, app, units, info.DefType);
             if (read != section)
                 section.Copy(read);
-            ShowSection();
+            usrCtrlProfileLabels.sectionButton.Text = section.name;
             setDialog?.Invoke();
         }
     }

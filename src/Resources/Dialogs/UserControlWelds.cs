@@ -89,9 +89,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs {
       dfm.SetDataBase( verPlateEdit, m_Data.Welds.Plate.hor );
       dfm.SetDataBase( horPlateEdit, m_Data.Welds.Plate.ver );
       dfm.SetDataBase( afuTextBox, m_Data.Welds.BracketUp.flange );
-      dfm.SetDataBase( afuTextBox, m_Data.Welds.BracketUp.web );
       dfm.SetDataBase( aflTextBox, m_Data.Welds.BracketLow.flange );
-      dfm.SetDataBase( aflTextBox, m_Data.Welds.BracketLow.web );
       ShowPlateStiffeners();
       ShowStiffenerWelds();
       ShowBracketWelds();
@@ -108,9 +106,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs {
       m_Data.Welds.Plate.hor = dfm.GetDataBase( verPlateEdit );
       m_Data.Welds.Plate.ver = dfm.GetDataBase( horPlateEdit );
       m_Data.Welds.BracketUp.flange = dfm.GetDataBase( afuTextBox );
-      m_Data.Welds.BracketUp.web = dfm.GetDataBase( afuTextBox );
       m_Data.Welds.BracketLow.flange = dfm.GetDataBase( aflTextBox );
-      m_Data.Welds.BracketLow.web = dfm.GetDataBase( aflTextBox );
     }
 
     /// <summary>
