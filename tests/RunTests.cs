@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using REX.Controls.Forms;
 using REX.DSteelConnB2BEP.Resources.Dialogs;
+using REX.Common.Robot.Components;
 using RobotOM;
 using Xunit;
 
@@ -80,6 +81,23 @@ namespace Tests
 
             Run(ext);
             Assert.Equal(0.007, knee.WeldBracketUpFlange.Thick, 9);
+        }
+
+        [Fact]
+        public void PickedSectionAndBeamMaterialReachTheColumnPlatesAndBrackets()
+        {
+            var ext = Start.Extension();
+            var beam = Start.Field<UserControlRobotElemWithLabels>(ext.ControlGeom, "m_ControlBeamElem");
+            beam.PickSection("IPE 360");
+            Start.Call(ext.ControlGeom, "sectionButton_Click", beam.usrCtrlProfileLabels.sectionButton, EventArgs.Empty);
+            Assert.Equal("360 mm", Start.Field<REXEditBox>(ext.ControlGeom, "hcEdit").Text);
+            Assert.Equal("170 mm", Start.Field<REXEditBox>(ext.ControlPlates, "frontPlateWidthEdit").Text);
+            Assert.Equal(0.17, ext.Data.BracketUpper.width, 9);
+
+            beam.usrCtrlProfileLabels.materialCombo.SelectedItem = "S355";
+            Run(ext);
+            Assert.Equal("IPE 360", ext.RobotFactory.JointKnee.Column.Section);
+            Assert.Equal("S355", ext.RobotFactory.JointKnee.Column.Material);
         }
 
         [Fact]
