@@ -58,6 +58,7 @@ namespace REX.Controls.Forms
     public class REXEditBox : TextBox
     {
         private List<double> values = new List<double>();
+        private EOnDisable onDisableAction;
 
         public Color ColorBackgroundDisabled { get; set; }
         public Color ColorBackgroundNeutral { get; set; }
@@ -72,7 +73,11 @@ namespace REX.Controls.Forms
         public string InvalidCharacters { get; set; }
         public short MaxTokens { get; set; }
         public short MinTokens { get; set; }
-        public EOnDisable OnDisableAction { get; set; }
+        public EOnDisable OnDisableAction
+        {
+            get { return onDisableAction; }
+            set { onDisableAction = value; ShowValues(); }
+        }
         public bool OriginalTextOnEnter { get; set; }
         public double RangeMax { get; set; }
         public double RangeMin { get; set; }

@@ -23,6 +23,9 @@ namespace Tests
             Assert.Equal("4", Start.Field<REXEditBox>(bolts, "rowsEdit").Text);
             Assert.Equal("M20", Start.Field<System.Windows.Forms.ComboBox>(bolts, "diameterCombo").Text);
             Assert.Equal("8 mm", Start.Field<REXEditBox>(ext.ControlWelds, "flangeEdit").Text);
+            // The host's joint has no column stiffeners, so their weld box is off and cleared.
+            Assert.False(Start.Field<REXEditBox>(ext.ControlWelds, "stiffEdit").Enabled);
+            Assert.Equal("", Start.Field<REXEditBox>(ext.ControlWelds, "stiffEdit").Text);
             Assert.Equal(0, Start.Field<System.Windows.Forms.ComboBox>(ext.ControlBrackets, "upTypeCombo").SelectedIndex);
         }
 
