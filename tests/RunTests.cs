@@ -55,6 +55,24 @@ namespace Tests
         }
 
         [Fact]
+        public void Cm66ParametersEditedOnTheCodePageReachTheHost()
+        {
+            var ext = Start.Extension(515);
+            var page = (UserControlCodeParamsCM66)ext.Layout.GetItem("L6").Control;
+            Assert.True(Start.Field<RadioButton>(page, "boltsPlasticRadioButton").Checked);
+            Start.Field<RadioButton>(page, "boltsElasticRadioButton").Checked = true;
+            Start.Field<RadioButton>(page, "webNFCM66RadioButton").Checked = true;
+            Assert.Equal("0.45", Start.TypeInto(Start.Field<REXEditBox>(page, "frictionTextBox"), "0.45"));
+
+            Run(ext);
+
+            var code = ext.RobotFactory.JointKnee.CodeParamsCM66;
+            Assert.Equal(IRJointBoltsCalculateType.I_JBC_ELASTIC, code.BoltsCalculate);
+            Assert.Equal(IRJointColumnWebCalculateType.I_JCWC_NF_CM66, code.ColumnWebCalculate);
+            Assert.Equal(0.45, code.FrictionCoeff, 9);
+        }
+
+        [Fact]
         public void AWeldedJointReachesTheHostAsWeldedAndHidesTheBoltsPage()
         {
             var ext = Start.Extension();
