@@ -59,6 +59,7 @@ namespace REX.Controls.Forms
     {
         private List<double> values = new List<double>();
         private EOnDisable onDisableAction;
+        private string shownText;
 
         public Color ColorBackgroundDisabled { get; set; }
         public Color ColorBackgroundNeutral { get; set; }
@@ -110,6 +111,7 @@ namespace REX.Controls.Forms
             string separator = (ComplexSeparator ?? ";") + (ComplexSpaceSeparator ? " " : "");
             string unit = Units.UnitName(UnitObject.UnitType);
             Text = string.Join(separator, values.Select(v => Show(Units.ToShown(v, UnitObject.UnitType)))) + (unit.Length > 0 ? " " + unit : "");
+            shownText = Text;
         }
 
         private string Show(double shown)
@@ -121,10 +123,11 @@ namespace REX.Controls.Forms
 
         /// <summary>
         /// Takes the typed text when every value in it passes the checks; else shows the last correct value.
+        /// A text that was not changed since it was shown keeps the value as it is.
         /// </summary>
         internal void Commit()
         {
-            if (UnitObject == null || !Enabled || ReadOnly)
+            if (UnitObject == null || !Enabled || ReadOnly || Text == shownText)
                 return;
             List<double> typed = Parse();
             if (typed != null && IsValid(typed))
