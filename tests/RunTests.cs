@@ -39,19 +39,21 @@ namespace Tests
             Start.TypeInto(Start.Field<REXEditBox>(ext.ControlPlates, "frontPlateThickEdit"), "25");
             Start.TypeInto(Start.Field<REXEditBox>(ext.ControlWelds, "flangeEdit"), "6");
             Start.TypeInto(Start.Field<REXEditBox>(bolts, "verSpacEdit"), "80, 80, 80");
+            Start.TypeInto(Start.Field<REXEditBox>(bolts, "rowsEdit"), "3");
 
             string printed = Run(ext);
 
             RJointKnee knee = ext.RobotFactory.JointKnee;
             Assert.Equal(0.025, knee.Plate.Thick, 9);
             Assert.Equal(0.006, knee.WeldFlange.Thick, 9);
-            Assert.Equal(4, knee.Bolts.Rows);
-            Assert.Equal(0.08, knee.Bolts.SpacingV[2], 9);
+            Assert.Equal(3, knee.Bolts.Rows);
+            Assert.Equal(2, knee.Bolts.SpacingV.Count);
+            Assert.Equal(0.08, knee.Bolts.SpacingV[1], 9);
             Assert.Contains("Plate.Thick = 0.025", printed);
 
             ext.ThisApplication.HostAction("RASS:Refresh");
             Assert.Equal("25 mm", Start.Field<REXEditBox>(ext.ControlPlates, "frontPlateThickEdit").Text);
-            Assert.Equal("80, 80, 80 mm", Start.Field<REXEditBox>(bolts, "verSpacEdit").Text);
+            Assert.Equal("80, 80 mm", Start.Field<REXEditBox>(bolts, "verSpacEdit").Text);
         }
 
         [Fact]
