@@ -274,9 +274,8 @@ namespace REX.Common.Engine.Controls
         public ImageComboItem(int imageIndex) { ImageIndex = imageIndex; }
 
         public int ImageIndex { get; private set; }
-        public string Text { get; set; } = "";
 
-        public override string ToString() { return Text; }
+        public override string ToString() { return ""; }
     }
 
     /// <summary>
@@ -301,7 +300,6 @@ namespace REX.Common.Engine.Controls
             {
                 if (ImageList != null && item.ImageIndex >= 0 && item.ImageIndex < ImageList.Images.Count)
                     e.Graphics.DrawImage(ImageList.Images[item.ImageIndex], e.Bounds.Left, e.Bounds.Top);
-                TextRenderer.DrawText(e.Graphics, item.Text, e.Font, new Point(e.Bounds.Left + (ImageList?.ImageSize.Width ?? 0) + 2, e.Bounds.Top), e.ForeColor);
             }
             e.DrawFocusRectangle();
             base.OnDrawItem(e);
@@ -320,19 +318,10 @@ namespace REX.Common.Engine.Controls
     }
 
     /// <summary>
-    /// An edit helper that a page keeps for a host; it holds what it was made with.
+    /// An edit helper that a page keeps for a host; the page calls nothing on it.
     /// </summary>
     public class REXControlEditBox
     {
-        public REXControlEditBox(REXExtension ext, int mode, REXInterfaceType host)
-        {
-            Extension = ext;
-            Mode = mode;
-            Host = host;
-        }
-
-        public REXExtension Extension { get; private set; }
-        public int Mode { get; private set; }
-        public REXInterfaceType Host { get; private set; }
+        public REXControlEditBox(REXExtension ext, int mode, REXInterfaceType host) { }
     }
 }
