@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 
 namespace RobotOM
 {
@@ -334,12 +335,12 @@ namespace RobotOM
         public double ThickFlange { get; set; }
         public double Width { get; set; }
         public string Material { get; set; }
+        /// <summary>Radians.</summary>
+        public double Angle { get; set; }
 
-        private double angle;
+        public double get_AngleExt(IRJointAngleUnit unit) { return Angle; }
 
-        public double get_AngleExt(IRJointAngleUnit unit) { return angle; }
-
-        public void set_AngleExt(IRJointAngleUnit unit, double value) { angle = value; }
+        public void set_AngleExt(IRJointAngleUnit unit, double value) { Angle = value; }
     }
 
     public class RJointStiffener
@@ -583,143 +584,29 @@ namespace RobotOM
             Type = IsBolted == 1 ? IRJointConnectionType.I_JCT_BOLTED : IRJointConnectionType.I_JCT_WELDED;
 
             Console.WriteLine("SetToRobot:");
-            if (info != null)
-            {
-                Put("Info.Node", info.Node);
-                Put("Info.DefType", info.DefType);
-            }
-            PutMember("Column", Column);
-            PutMember("Beam", Beam);
-
-            Put("Bolts.Cols", Bolts.Cols);
-            Put("Bolts.Rows", Bolts.Rows);
-            Put("Bolts.Height1", Bolts.Height1);
-            Put("Bolts.DiameterName", Bolts.DiameterName);
-            Put("Bolts.Diameter", Bolts.Diameter);
-            Put("Bolts.ClassName", Bolts.ClassName);
-            Put("Bolts.SpacingH", Bolts.SpacingH);
-            Put("Bolts.SpacingV", Bolts.SpacingV);
-            Put("Bolts.QuantityH", Bolts.QuantityH);
-            Put("Bolts.EqualSpac", Bolts.EqualSpac);
-            Put("Bolts.Symmetry", Bolts.Symmetry);
-            Put("Bolts.ShearPortion", Bolts.ShearPortion);
-
-            Put("StiffTypeUp", StiffTypeUp);
-            PutBracket("BracketUp", BracketUp);
-            Put("StiffTypeLow", StiffTypeLow);
-            PutBracket("BracketLow", BracketLow);
-
-            PutPlate("TensionPlateUp", TensionPlateUp);
-            PutPlate("TensionPlateLow", TensionPlateLow);
-            PutPlate("Plate", Plate);
-            Put("PlatePosition", PlatePosition);
-            Put("PlatePositionLow", PlatePositionLow);
+            Put("Info", info);
+            Put("", this);
             foreach (var slot in materials)
                 Put("Material[" + slot.Key + "]", slot.Value);
-
-            PutStiffener("WebColumnStiffenerHUpper", WebColumnStiffenerHUpper);
-            PutStiffener("WebColumnStiffenerHLower", WebColumnStiffenerHLower);
-            PutStiffener("WebBeamStiffenerVUpper", WebBeamStiffenerVUpper);
-            PutStiffener("WebBeamStiffenerVLower", WebBeamStiffenerVLower);
-            Put("WebStiffType", WebStiffType);
-            Put("StiffDiag.Type", StiffDiag.Type);
-            Put("StiffDiag.Thick", StiffDiag.Thick);
-            Put("WebPlate.Type", WebPlate.Type);
-            Put("WebPlate.Width", WebPlate.Width);
-            Put("WebPlate.Height", WebPlate.Height);
-            Put("WebPlate.Thick", WebPlate.Thick);
-            Put("WebPlate.WeldTran.Thick", WebPlate.WeldTran.Thick);
-            Put("WebPlate.WeldLong.Thick", WebPlate.WeldLong.Thick);
-
-            Put("WeldFlange.Thick", WeldFlange.Thick);
-            Put("WeldWeb.Thick", WeldWeb.Thick);
-            Put("WeldStiff.Thick", WeldStiff.Thick);
-            Put("WeldBracketUpFlange.Thick", WeldBracketUpFlange.Thick);
-            Put("WeldBracketDownFlange.Thick", WeldBracketDownFlange.Thick);
-
-            var ec = CodeParamsEC32;
-            Put("CodeParamsEC32.CategoryToShear", ec.CategoryToShear);
-            Put("CodeParamsEC32.BeamLengthForCalc", ec.BeamLengthForCalc);
-            Put("CodeParamsEC32.RealBeamLength", ec.RealBeamLength);
-            Put("CodeParamsEC32.CoeffGammaM0", ec.CoeffGammaM0);
-            Put("CodeParamsEC32.CoeffGammaM1", ec.CoeffGammaM1);
-            Put("CodeParamsEC32.CoeffGammaM2", ec.CoeffGammaM2);
-            Put("CodeParamsEC32.CoeffGammaM3", ec.CoeffGammaM3);
-            Put("CodeParamsEC32.CoeffKsi", ec.CoeffKsi);
-            Put("CodeParamsEC32.CoeffMi", ec.CoeffMi);
-            Put("CodeParamsEC32.FrameType", ec.FrameType);
-            Put("CodeParamsEC32.GloblalAnalysisType", ec.GloblalAnalysisType);
-
-            var pn = CodeParamsPN90;
-            Put("CodeParamsPN90.AutoCalc", pn.AutoCalc);
-            Put("CodeParamsPN90.MultiVarLoad", pn.MultiVarLoad);
-            Put("CodeParamsPN90.Category", pn.Category);
-            Put("CodeParamsPN90.ConditionalFactor", pn.ConditionalFactor);
-            Put("CodeParamsPN90.FrictionCoeff", pn.FrictionCoeff);
-            Put("CodeParamsPN90.Bending_wt1", pn.Bending_wt1);
-            Put("CodeParamsPN90.Bending_wt2", pn.Bending_wt2);
-            Put("CodeParamsPN90.Bending_wt3", pn.Bending_wt3);
-            Put("CodeParamsPN90.Bending_wt4", pn.Bending_wt4);
-            Put("CodeParamsPN90.Bending_wr1", pn.Bending_wr1);
-            Put("CodeParamsPN90.Bending_wr2", pn.Bending_wr2);
-            Put("CodeParamsPN90.Bending_wr3", pn.Bending_wr3);
-            Put("CodeParamsPN90.Bending_wr4", pn.Bending_wr4);
-            Put("CodeParamsPN90.Tension_wt1", pn.Tension_wt1);
-            Put("CodeParamsPN90.Tension_wt2", pn.Tension_wt2);
-            Put("CodeParamsPN90.Tension_wt3", pn.Tension_wt3);
-            Put("CodeParamsPN90.Tension_wr1", pn.Tension_wr1);
-            Put("CodeParamsPN90.Tension_wr2", pn.Tension_wr2);
-            Put("CodeParamsPN90.Tension_wr3", pn.Tension_wr3);
-
-            Put("CodeParamsCM66.BoltsCalculate", CodeParamsCM66.BoltsCalculate);
-            Put("CodeParamsCM66.ColumnWebCalculate", CodeParamsCM66.ColumnWebCalculate);
-            Put("CodeParamsCM66.FrictionCoeff", CodeParamsCM66.FrictionCoeff);
-
-            Put("IsBolted", IsBolted);
-            Put("Type", Type);
-            Put("IsDefComponentMaterialSet", IsDefComponentMaterialSet);
-            Put("DefComponentMaterial", DefComponentMaterial);
-            Put("KneeType", KneeType);
         }
 
+        /// <summary>
+        /// Prints a value as "name = value"; an object of the connection is printed property by property.
+        /// The bolt catalogue vectors are the host's own lists, not received values, and are left out.
+        /// </summary>
         private static void Put(string name, object value)
         {
-            string text = value is double d ? StandInHost.Format(d) : (value == null ? "(null)" : value.ToString());
-            Console.WriteLine(name + " = " + text);
-        }
-
-        private static void PutMember(string name, RJointMember m)
-        {
-            Put(name + ".Section", m.Section);
-            Put(name + ".Material", m.Material);
-            Put(name + ".Angle", m.Angle);
-        }
-
-        private static void PutBracket(string name, RJointKneeBracket b)
-        {
-            Put(name + ".Height", b.Height);
-            Put(name + ".Length", b.Length);
-            Put(name + ".Width", b.Width);
-            Put(name + ".ThickWeb", b.ThickWeb);
-            Put(name + ".ThickFlange", b.ThickFlange);
-            Put(name + ".Angle", b.get_AngleExt(IRJointAngleUnit.I_JAU_RADIANS));
-            Put(name + ".Material", b.Material);
-        }
-
-        private static void PutPlate(string name, RJointPlate p)
-        {
-            Put(name + ".Exist", p.Exist);
-            Put(name + ".Length", p.Length);
-            Put(name + ".Width", p.Width);
-            Put(name + ".Thick", p.Thick);
-        }
-
-        private static void PutStiffener(string name, RJointStiffener s)
-        {
-            Put(name + ".Exist", s.Exist);
-            Put(name + ".Thick", s.Thick);
-            Put(name + ".Length", s.Length);
-            Put(name + ".Width", s.Width);
+            if (value == null || value is string || value is int || value is double || value is Enum || value is NumberVector)
+            {
+                string text = value is double d ? StandInHost.Format(d) : (value == null ? "(null)" : value.ToString());
+                Console.WriteLine(name + " = " + text);
+                return;
+            }
+            foreach (PropertyInfo property in value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!property.Name.EndsWith("Vector"))
+                    Put(name.Length > 0 ? name + "." + property.Name : property.Name, property.GetValue(value));
+            }
         }
     }
 
