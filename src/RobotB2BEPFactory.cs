@@ -109,6 +109,10 @@ namespace REX.DSteelConnB2BEP
             // Load encode bolts
             Data data = extension.Data;
 
+            // Without a loaded knee joint there is no catalogue to read, as in ReadData.
+            if (m_JointKnee == null)
+                return false;
+
             // Load encode bolts
             Converter.Convert(m_JointKnee.BoltsDimensionNamesVector, ref data.Bolts.diam);
             Converter.Convert(m_JointKnee.BoltsClassVector, ref data.Bolts.cls);
@@ -557,7 +561,7 @@ namespace REX.DSteelConnB2BEP
 
             // Prepare array of bolts position
             Converter.Convert(jointKnee.Bolts.SpacingH, ref par.horSpac, jointKnee.Bolts.Cols / 2, enumUnits, ThisExtension);
-            Converter.Convert(jointKnee.Bolts.SpacingV, ref par.verSpac, jointKnee.Bolts.Rows, enumUnits, ThisExtension);
+            Converter.Convert(jointKnee.Bolts.SpacingV, ref par.verSpac, jointKnee.Bolts.Rows - 1, enumUnits, ThisExtension);
 
             // Prepare array of quantity bolts position
             Converter.Convert(jointKnee.Bolts.QuantityH, ref par.quantityH, jointKnee.Bolts.Rows, EUnitType.DEFAULT_eu_integer, ThisExtension);

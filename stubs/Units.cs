@@ -31,8 +31,7 @@ namespace Autodesk.REX.Framework
         DEFAULT_eu_angle = UT_Angle,
         UT_Number = 4,
         DEFAULT_eu_integer = UT_Number,
-        UT_STRING = 5,
-        UT_Stiffness = 6
+        UT_STRING = 5
     }
 }
 

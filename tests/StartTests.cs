@@ -27,6 +27,7 @@ namespace Tests
             Assert.False(Start.Field<REXEditBox>(ext.ControlWelds, "stiffEdit").Enabled);
             Assert.Equal("", Start.Field<REXEditBox>(ext.ControlWelds, "stiffEdit").Text);
             Assert.Equal(0, Start.Field<System.Windows.Forms.ComboBox>(ext.ControlBrackets, "upTypeCombo").SelectedIndex);
+            Assert.Equal("1", ext.Data.EC32Params.ShearCtg);
         }
 
         [Theory]

@@ -98,5 +98,37 @@ namespace Tests
             Assert.Equal("80, 80, 80 mm", Start.TypeInto(spacings, "80, 80, 80"));
             Assert.Equal(new List<double> { 0.08, 0.08, 0.08 }, ext.DFM.GetComplexDataBase(spacings));
         }
+
+        [Fact]
+        public void LeftBoltBoxesRefitTheLayout()
+        {
+            var ext = Start.Extension(508);
+            var bolts = (UserControlBolts)ext.Layout.GetItem("L4").Control;
+            Start.TypeInto(Start.Field<REXEditBox>(bolts, "columnsEdit"), "4");
+            Start.TypeInto(Start.Field<REXEditBox>(bolts, "rowsEdit"), "5");
+            Start.Field<System.Windows.Forms.CheckBox>(bolts, "numBoltsSymCheckBox").Checked = true;
+            // With symmetry every row takes the first count, but 4 only in the two outer rows at each end.
+            Start.TypeInto(Start.Field<REXEditBox>(bolts, "numBoltsRowEditBox"), "4");
+            Assert.Equal(L(4, 4, 2, 4, 4), ext.Data.Bolts.quantityH);
+
+            // A host connection with no horizontal spacing: leaving the empty box fits one in.
+            ext.RobotFactory.JointKnee.Bolts.SpacingH.Clear();
+            ext.ThisApplication.HostAction("RASS:Refresh");
+            Start.TypeInto(Start.Field<REXEditBox>(bolts, "horSpacEdit"), "");
+            Assert.Equal(L(0.1), ext.Data.Bolts.horSpac);
+        }
+
+        [Fact]
+        public void ABracketsLengthCapsItsTensionPlateAtTheFlangeLengthOfTheNewAngle()
+        {
+            var ext = Start.Extension();
+            var brackets = ext.ControlBrackets;
+            Start.Field<System.Windows.Forms.ComboBox>(brackets, "upTypeCombo").SelectedIndex = 1;
+            Start.Field<System.Windows.Forms.ComboBox>(brackets, "downTypeCombo").SelectedIndex = 1;
+            Start.TypeInto(Start.Field<REXEditBox>(brackets, "upLengthEdit"), "400");
+            Start.TypeInto(Start.Field<REXEditBox>(brackets, "downLengthEdit"), "250");
+            Assert.Equal((double)Start.Call(brackets, "GetUpperBracketFlangeLength"), Start.Field<REXEditBox>(brackets, "upStiffPlateLengthEdit").RangeMax, 9);
+            Assert.Equal((double)Start.Call(brackets, "GetLowerBracketFlangeLength"), Start.Field<REXEditBox>(brackets, "downStiffPlateLengthEdit").RangeMax, 9);
+        }
     }
 }

@@ -68,8 +68,11 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 				else
 					image.DrawImage(global::REX.DSteelConnB2BEP.Properties.Resources.BMP_picture_bolts, 0, 0);
 			}
+			image.Dispose();
 
+			Image oldImage = boltsPicture.Image;
 			boltsPicture.Image = bitmap;
+			oldImage?.Dispose();
 		}
 
 		public void SetLayout()
@@ -362,6 +365,9 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 			REXDFM dfm = (base.ThisExtension as Extension).DFM;
 			List<double> listHor = new List<double>();
 			listHor = dfm.GetComplexDataBase(horSpacEdit);
+			// Stands in for an empty box so listHor[0] can be read.
+			if (listHor.Count == 0)
+				listHor.Add(0.1);
 			int index1 = 0;
 			double num1 = 0.0;
 			bool flag = true;
@@ -469,7 +475,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 					double num5 = 0.0;
 					if (d < 0.016)
 						num5 = 1E-3;
-					else if (d > 0.016 && d < 0.027)
+					else if (d >= 0.016 && d < 0.027)
 						num5 = 2E-3;
 					else
 						num5 = 3E-3;
@@ -520,7 +526,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 			dn = dfm.GetComplexDataBase(numBoltsRowEditBox);
 			m_Data.Bolts.quantityH.Clear();
 			// An empty box starts from the column count; with symmetry every row takes this first
-			// value.
+			// value, reduced like any other.
 			double num2 = dn.Count > 0 ? dn[0] : m_Data.Bolts.cols;
 			double num3 = num2;
 			for (int i = 0; i < m_Data.Bolts.rows; i++)
@@ -530,10 +536,10 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 				bool uniqueNum = i == 0 || i == 1 || i == m_Data.Bolts.rows - 1 || i == m_Data.Bolts.rows - 2;
 				if (i != 0 && i - 1 < dn.Count)
 					num3 = dn[i - 1];
-				double num1 = i > dn.Count - 1 ? num3 : dn[i];
+				double num1 = m_Data.Bolts.boltsNumSymmetry ? num2 : i > dn.Count - 1 ? num3 : dn[i];
 				if (!uniqueNum && num1 == 4.0)
 					num1 = 2;
-				m_Data.Bolts.quantityH.Add(m_Data.Bolts.boltsNumSymmetry ? num2 : num1);
+				m_Data.Bolts.quantityH.Add(num1);
 			}
 			dfm.SetComplexDataBase(numBoltsRowEditBox, m_Data.Bolts.quantityH);
 		}

@@ -434,10 +434,14 @@ public partial class UserControlBrackets : REXExtensionControl
                     }
                     break;
             }
-            Graphics g = Graphics.FromImage(image);
-            g.DrawImage(this.bmpUp, 0, 0);
-            g.DrawImage(this.bmpLow, 0, 0);
+            using (Graphics g = Graphics.FromImage(image))
+            {
+                g.DrawImage(this.bmpUp, 0, 0);
+                g.DrawImage(this.bmpLow, 0, 0);
+            }
+            Image oldImage = this.pictureBox.Image;
             this.pictureBox.Image = image;
+            oldImage?.Dispose();
         }
     }
 
@@ -1020,10 +1024,7 @@ public partial class UserControlBrackets : REXExtensionControl
         {
             // While a bracket or stiffener is present, the plate length edit is limited to the
             // flange length. With no bracket the maximum check is switched off.
-            if (this.m_Data.TensionPlateUpper.dimY < flangeLength)
-            {
-                this.dfm.SetBaseMaxValue(this.upStiffPlateLengthEdit, upTypeCombo.SelectedIndex != 0, flangeLength);
-            }
+            this.dfm.SetBaseMaxValue(this.upStiffPlateLengthEdit, upTypeCombo.SelectedIndex != 0, flangeLength);
         }
         else
         {
@@ -1076,10 +1077,7 @@ public partial class UserControlBrackets : REXExtensionControl
         double lowFlangeLength = this.GetLowerBracketFlangeLength();
         if (downTypeCombo.SelectedIndex != 0)
         {
-            if (lowFlangeLength > this.m_Data.TensionPlateLower.dimY)
-            {
-                this.dfm.SetBaseMaxValue(this.downStiffPlateLengthEdit, downTypeCombo.SelectedIndex != 0, lowFlangeLength);
-            }
+            this.dfm.SetBaseMaxValue(this.downStiffPlateLengthEdit, downTypeCombo.SelectedIndex != 0, lowFlangeLength);
         }
         else
         {
@@ -1174,8 +1172,8 @@ public partial class UserControlBrackets : REXExtensionControl
     private void upLengthEdit_Leave(object sender, EventArgs e)
     {
         this.m_Data.BracketUpper.length = this.dfm.GetDataBase(this.upLengthEdit);
-        this.dfm.SetBaseMaxValue(this.upStiffPlateLengthEdit, true, this.GetUpperBracketFlangeLength());
         this.CheckAngle(ref this.m_Data.BracketUpper, (-this.m_Data.BeamL.angle - Math.PI + this.m_Data.BeamR.angle) / 2, isUp:true);
+        this.dfm.SetBaseMaxValue(this.upStiffPlateLengthEdit, true, this.GetUpperBracketFlangeLength());
         this.dfm.SetDataBase(this.upAngleEdit, this.m_Data.BracketUpper.angle);
         this.UpdatePlateLength();
     }
@@ -1183,8 +1181,8 @@ public partial class UserControlBrackets : REXExtensionControl
     private void downLengthEdit_Leave(object sender, EventArgs e)
     {
         this.m_Data.BracketLower.length = this.dfm.GetDataBase(this.downLengthEdit);
-        this.dfm.SetBaseMaxValue(this.downStiffPlateLengthEdit, true, this.GetLowerBracketFlangeLength());
         this.CheckAngle(ref this.m_Data.BracketLower, (-this.m_Data.BeamL.angle - Math.PI + this.m_Data.BeamR.angle) / 2, isUp:false);
+        this.dfm.SetBaseMaxValue(this.downStiffPlateLengthEdit, true, this.GetLowerBracketFlangeLength());
         this.dfm.SetDataBase(this.downAngleEdit, this.m_Data.BracketLower.angle);
         this.UpdatePlateLength();
     }

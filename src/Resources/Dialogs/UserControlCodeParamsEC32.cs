@@ -56,14 +56,13 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
             // This call is required by the Win Form Designer.
             InitializeComponent();
 
-            // Both lengths share one distance unit; the two factors are registered as stiffness
-            // units.
+            // Both lengths share one distance unit; the two factors are dimensionless.
             EUnitType eUnit = EUnitType.UT_Distance2;
             // Add all REXEditBox to the Data Format Manager.
             ThisExtension.DFM.AddUnitObject(RealLengthEdit, eUnit, 1);
             ThisExtension.DFM.AddUnitObject(CalculLengthEdit, eUnit, 1);
-            ThisExtension.DFM.AddUnitObject(ShearFactorEdit, EUnitType.UT_Stiffness, 1);
-            ThisExtension.DFM.AddUnitObject(FactorEdit, EUnitType.UT_Stiffness, 1);
+            ThisExtension.DFM.AddUnitObject(ShearFactorEdit, EUnitType.RT_NONE, 1);
+            ThisExtension.DFM.AddUnitObject(FactorEdit, EUnitType.RT_NONE, 1);
             
             // A base-unit minimum of 1e-12 keeps zero and negative lengths and factors from being
             // accepted.
@@ -203,7 +202,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
             // Only the first category (index 0) disables both factor edits; when disabled, their
             // OnDisableAction is set to Clear.
             bool bEnable = combo.SelectedIndex > 0;
-            m_Data.EC32Params.ShearCtg = combo.SelectedText;
+            m_Data.EC32Params.ShearCtg = (combo.SelectedIndex + 1).ToString();
             ShearFactorLabel.Enabled = bEnable;
             ShearFactorEdit.Enabled = bEnable;
             ShearFactorEdit.OnDisableAction = bEnable ? EOnDisable.CheckValue : EOnDisable.Clear;

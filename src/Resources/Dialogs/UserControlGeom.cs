@@ -428,7 +428,10 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 			{
 				g.DrawImage(REX.DSteelConnB2BEP.Properties.Resources.BMP_geom_bolts, 0, 0);
 			}
+			g.Dispose();
+			Image oldImage = pictureBox.Image;
 			pictureBox.Image = tempBitmap;
+			oldImage?.Dispose();
 
 			((Extension) ThisExtension).ControlBrackets.SetProperPicture();
 			((Extension) ThisExtension).ControlWelds.SetProperPicture();

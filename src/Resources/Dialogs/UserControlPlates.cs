@@ -282,8 +282,11 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
                 imgTab = GetDimensionsBmp();
                 if (imgTab != null)
                     graph.DrawImage(imgTab, 0, 0);
+                graph.Dispose();
 
+                Image oldImage = pictureBox.Image;
                 pictureBox.Image = bmp;
+                oldImage?.Dispose();
             }
 		}
 

@@ -145,8 +145,11 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs {
         graph.DrawImage( bmpCenter, 0, 0 );
         graph.DrawImage( bmpUp, 0, 0 );
         graph.DrawImage( bmpLow, 0, 0 );
+        graph.Dispose();
 
+        Image oldImage = pictureBox.Image;
         pictureBox.Image = bmp;
+        oldImage?.Dispose();
       }
     }
 

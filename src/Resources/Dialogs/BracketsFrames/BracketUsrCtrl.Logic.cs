@@ -197,7 +197,8 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.BracketsFrames
       } //switch
 
       //Drawing the item text
-      e.Graphics.DrawString(s, e.Font, new SolidBrush(e.ForeColor), e.Bounds.Left + 2, e.Bounds.Top + 10);
+      using (SolidBrush brush = new SolidBrush(e.ForeColor))
+        e.Graphics.DrawString(s, e.Font, brush, e.Bounds.Left + 2, e.Bounds.Top + 10);
 
       //Drawing the item image
       e.Graphics.DrawImage(bmp, e.Bounds.X + 1, e.Bounds.Y + 1);

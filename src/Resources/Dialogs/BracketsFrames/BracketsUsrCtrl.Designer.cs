@@ -32,6 +32,8 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.BracketsFrames
             SidesTabControl = new System.Windows.Forms.TabControl();
             tabPage1 = new System.Windows.Forms.TabPage();
             tabPage2 = new System.Windows.Forms.TabPage();
+            LeftSideBracketsUsrCtrl = new SideBracketsUsrCtrl(null);
+            RightSideBracketsUsrCtrl = new SideBracketsUsrCtrl(null);
             pictureBox = new System.Windows.Forms.PictureBox();
             SidesTabControl.SuspendLayout();
             tabPage1.SuspendLayout();

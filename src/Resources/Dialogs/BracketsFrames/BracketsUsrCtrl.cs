@@ -40,8 +40,8 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.BracketsFrames
             // The canvas takes the box size, known only after InitializeComponent; the image is
             // drawn unscaled at the corner, so a larger one is clipped.
             Bitmap g_Bmp = new Bitmap(pictureBox.Width, pictureBox.Height);
-            Graphics g = Graphics.FromImage(g_Bmp);
-            g.DrawImage(m_BmpUpLeft, new Point(0, 0));
+            using (Graphics g = Graphics.FromImage(g_Bmp))
+                g.DrawImage(m_BmpUpLeft, new Point(0, 0));
             pictureBox.Image = g_Bmp;
         }
 

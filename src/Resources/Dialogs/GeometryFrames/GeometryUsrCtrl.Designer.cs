@@ -16,7 +16,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.GeometryFrames
 			//
 			InitializeComponent();
 			
-			if (!DesignMode) throw new Exception("Constructor only for design mode");
+			if (LicenseManager.UsageMode != LicenseUsageMode.Designtime) throw new Exception("Constructor only for design mode");
 
 		}
 		
@@ -33,8 +33,8 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.GeometryFrames
 		private void InitializeComponent()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(GeometryUsrCtrl));
-			BeamRightProfileUsrCtrl = new ProfileUsrCtrl();
-			BeamLeftProfileUsrCtrl = new ProfileUsrCtrl();
+			BeamRightProfileUsrCtrl = new ProfileUsrCtrl(null);
+			BeamLeftProfileUsrCtrl = new ProfileUsrCtrl(null);
 			TypeGroupBox = new GroupBox();
 			WeldedRadioButton = new RadioButton();
 			BoltedRadioButton = new RadioButton();

@@ -54,7 +54,10 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.GeometryFrames
 				g.DrawImage(Properties.Resources.BMP_geom_welds, 0, 0);
 
 			}
+			g.Dispose();
+			Image oldImage = pictureBox.Image;
 			pictureBox.Image = resultImage;
+			oldImage?.Dispose();
 		   
 		}
 		#endregion
@@ -135,9 +138,11 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.GeometryFrames
 																		"S 235",
 																		"S 275",
 																		});
-			// Index 1 selects "S 235" and raises SelectedIndexChanged, which stores that name as
-			// the default component material.
+			// Index 1 selects "S 235" and raises SelectedIndexChanged; the stored default component
+			// material is kept, and SetDialog selects it.
+			string materialName = m_Data.Global.defComponentMaterialName;
 			elemsMaterCombo.SelectedIndex = 1;
+			m_Data.Global.defComponentMaterialName = materialName;
 
 			// Beam right profile user control
 			BeamRightProfileUsrCtrl.SetLayout();
@@ -160,6 +165,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.GeometryFrames
 			this.WeldedRadioButton.Checked = !m_Data.Global.isBolted;
 
 			this.MaterialCheckBox.Checked = m_Data.Global.isDefComponentMaterialSet;
+			this.elemsMaterCombo.SelectedItem = m_Data.Global.defComponentMaterialName;
 			// The checkbox handler runs only when Checked actually changes, so the combo's enabled
 			// state is also applied here for an unchanged value.
 			EnableElemsMaterCombo();

@@ -73,7 +73,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.GeometryFrames
             : base()
         {
             InitializeComponent();
-            if (!DesignMode)
+            if (LicenseManager.UsageMode != LicenseUsageMode.Designtime)
                 throw new Exception("Constructor only for design mode");
         }
         #region Properties
@@ -159,7 +159,8 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.GeometryFrames
             RobotApplication app = ((Extension)ThisExtension).Robot.RobotApplication
                 as RobotApplication;
             RJointConnectionInfo joint = ((Extension)ThisExtension).RobotFactory.JointInfo;
-            // Turns off Robot's interactive mode for the label calls below.
+            // Turns off Robot's interactive mode for the label calls below; it is set back on each way out.
+            int interactive = app.Interactive;
             app.Interactive = 0;
             if (joint != null && joint.DefType != IRJointConnectionDefType.I_JCDT_DEFAULT
                 && app.Project.Structure.Labels.IsAvailable(IRobotLabelType.I_LT_BAR_SECTION, sectionName))
@@ -176,11 +177,15 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.GeometryFrames
                 string nameD = app.Project.Structure.Labels.GetDefault(IRobotLabelType.I_LT_BAR_SECTION);
                 IRobotLabel s = app.Project.Structure.Labels.Create(IRobotLabelType.I_LT_BAR_SECTION, nameD);
                 if (s == null)
+                {
+                    app.Interactive = interactive;
                     return;
+                }
 
                 m_Section = s.Data as IRobotBarSectionData;
                 m_Section.LoadFromDBase(sectionName);
             }
+            app.Interactive = interactive;
         }
         #endregion
 

@@ -60,8 +60,9 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.PlateFrames
     /// </summary>
     public EndPlateUsrCtrl()
     {
-      // Outside design mode, only the extension constructor may be used.
-      if (!DesignMode)
+      // Outside design mode, only the extension constructor may be used. DesignMode is not set
+      // yet in a constructor, so the usage mode tells.
+      if (LicenseManager.UsageMode != LicenseUsageMode.Designtime)
         throw new Exception("Constructor only for design mode");
 
       InitializeComponent();

@@ -87,8 +87,8 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.PlateFrames
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EndPlatesUsrCtrl));
-            this.LeftEndPlateUsrCtrl = new REX.DSteelConnB2BEP.Resources.Dialogs.PlateFrames.EndPlateUsrCtrl();
-            this.RightEndPlateUsrCtrl = new REX.DSteelConnB2BEP.Resources.Dialogs.PlateFrames.EndPlateUsrCtrl();
+            this.LeftEndPlateUsrCtrl = new REX.DSteelConnB2BEP.Resources.Dialogs.PlateFrames.EndPlateUsrCtrl(null);
+            this.RightEndPlateUsrCtrl = new REX.DSteelConnB2BEP.Resources.Dialogs.PlateFrames.EndPlateUsrCtrl(null);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).BeginInit();
             this.SidesTabControl.SuspendLayout();
             this.LeftTabPage.SuspendLayout();

@@ -53,11 +53,12 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.Revit
 
             // MAIN shows the left beam (BeamL) and SECOND the right beam (BeamR). Any other value
             // leaves the controls empty.
+            materialCombo.Items.Clear();
             if (m_elemType == ElemType.MAIN)
             {
                 m_Dfm.SetDataText(familyEdit, m_Data.BeamL.Section.familyName);
                 m_Dfm.SetDataText(typeEdit, m_Data.BeamL.Section.name);
-                // Each call adds another entry, and index 0 stays the first material added.
+                // The list is refilled on each call, so index 0 is the current material.
                 materialCombo.Items.Add(m_Data.BeamL.Section.materialName);
                 materialCombo.SelectedIndex = 0;
             }
