@@ -22,7 +22,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 		{
 			InitializeComponent();
 			dfm = (base.ThisExtension as Extension).DFM;
-			m_Data = (base.ThisExtension as Extension).Data as Data;
+			m_Data = (base.ThisExtension as Extension).Data;
 			EUnitType doubleTypeSubDimens = EUnitType.UT_SectionDim;
 
 			verSpacEdit.ComplexSeparator = ";";
@@ -52,23 +52,23 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 		{
 			// Global drawing of bitmap
 			Bitmap bitmap = new Bitmap(boltsPicture.Width, boltsPicture.Height);
-			Graphics image = Graphics.FromImage(bitmap);
+			Graphics graph = Graphics.FromImage(bitmap);
 
 			if (m_Data.Bolts.symmetry)
 			{
 				if (m_Data.Global.code == Data.JointCodeNumber.PN03200) // PN90
-					image.DrawImage(global::REX.DSteelConnB2BEP.Properties.Resources.BMP_picture_boltsPN90_symetric, 0, 0);
+					graph.DrawImage(global::REX.DSteelConnB2BEP.Properties.Resources.BMP_picture_boltsPN90_symetric, 0, 0);
 				else
-					image.DrawImage(global::REX.DSteelConnB2BEP.Properties.Resources.BMP_picture_bolts_symetric, 0, 0);
+					graph.DrawImage(global::REX.DSteelConnB2BEP.Properties.Resources.BMP_picture_bolts_symetric, 0, 0);
 			}
 			else
 			{
 				if (m_Data.Global.code == Data.JointCodeNumber.PN03200) // PN90
-					image.DrawImage(global::REX.DSteelConnB2BEP.Properties.Resources.BMP_picture_boltsPN90, 0, 0);
+					graph.DrawImage(global::REX.DSteelConnB2BEP.Properties.Resources.BMP_picture_boltsPN90, 0, 0);
 				else
-					image.DrawImage(global::REX.DSteelConnB2BEP.Properties.Resources.BMP_picture_bolts, 0, 0);
+					graph.DrawImage(global::REX.DSteelConnB2BEP.Properties.Resources.BMP_picture_bolts, 0, 0);
 			}
-			image.Dispose();
+			graph.Dispose();
 
 			Image oldImage = boltsPicture.Image;
 			boltsPicture.Image = bitmap;
@@ -187,20 +187,19 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
     {
       // Per-row counts and several columns are offered only for PN03200 or inside REXWORKS, the
       // same test ValidateHorSpacing uses.
-      bool b = ((code == Data.JointCodeNumber.PN03200) || (base.ThisApplication.Context2.Product.Type == REXInterfaceType.REXWORKS));
-      columnsEdit.Enabled = b;
-      eIndexLabel.Text = b ? "(e{1}; e{2}...) =" : "e =";
-      numBoltsRowEditBox.Visible = b;
-      NumberBoltsInRowLabel.Visible = b;
-      nr1nr2IndexLabel.Visible = b;
-      numBoltsSymCheckBox.Visible = b;
-      horEqualSpacCheckBox.Visible = b;
+      bool multiColumn = ((code == Data.JointCodeNumber.PN03200) || (base.ThisApplication.Context2.Product.Type == REXInterfaceType.REXWORKS));
+      columnsEdit.Enabled = multiColumn;
+      eIndexLabel.Text = multiColumn ? "(e{1}; e{2}...) =" : "e =";
+      numBoltsRowEditBox.Visible = multiColumn;
+      NumberBoltsInRowLabel.Visible = multiColumn;
+      nr1nr2IndexLabel.Visible = multiColumn;
+      numBoltsSymCheckBox.Visible = multiColumn;
+      horEqualSpacCheckBox.Visible = multiColumn;
       ShearPlaneGroupBox.Visible = base.ThisApplication.Context2.Product.Type == REXInterfaceType.AdvSteel;
       if (base.ThisApplication.Context2.Product.Type == REXInterfaceType.REXWORKS)
       {
         // groupBox1 takes the place of the shear plane group, which is hidden outside AdvSteel.
-        Point loc = new Point(ShearPlaneGroupBox.Location.X, ShearPlaneGroupBox.Location.Y);
-        groupBox1.Location = loc;
+        groupBox1.Location = new Point(ShearPlaneGroupBox.Location.X, ShearPlaneGroupBox.Location.Y);
       }
     }
 
@@ -221,14 +220,14 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
       else
       {
         h1Edit.Enabled = false;
-        double tmp = 0.0;
+        double totalSpacing = 0.0;
         foreach (double distance in m_Data.Bolts.verSpac)
         {
-          tmp += distance;
+          totalSpacing += distance;
         }
         // A symmetric layout centres the rows vertically: dimY 0.3 with spacings [0.08; 0.08]
         // gives h1 = (0.3 − 0.16) / 2 = 0.07.
-        m_Data.Bolts.dist_h1 = (m_Data.PlateRight.Front.Params.Dimens.dimY - tmp) / 2.0;
+        m_Data.Bolts.dist_h1 = (m_Data.PlateRight.Front.Params.Dimens.dimY - totalSpacing) / 2.0;
         dfm.SetDataBase(h1Edit, m_Data.Bolts.dist_h1);
       }
     }
@@ -236,12 +235,12 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
     private bool ValidateNumBoltsRow(List<double> values, IUnitObject uo)
 		{							
 			int i = 0;
-			foreach (double num in values)
+			foreach (double boltCount in values)
 			{
 				i++;
-				if (num > m_Data.Bolts.cols | (num != 2.0 & num != 4.0))
+				if (boltCount > m_Data.Bolts.cols | (boltCount != 2.0 & boltCount != 4.0))
 					return false;
-				else if (!(i == 1 || i == 2 || i == m_Data.Bolts.rows - 1 || i == m_Data.Bolts.rows) && num == 4.0)
+				else if (!(i == 1 || i == 2 || i == m_Data.Bolts.rows - 1 || i == m_Data.Bolts.rows) && boltCount == 4.0)
 					return false;
 			}
 			// More entries than rows are rejected.
@@ -251,16 +250,16 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 		private bool ValidateHorSpacing(List<double> values, IUnitObject uo)
 		{
 			bool isPN90 = m_Data.Global.code == Data.JointCodeNumber.PN03200 || REXInterfaceType.REXWORKS == ThisExtension.ThisApplication.Context2.Product.Type;
-			double num1 = 0.0;
+			double width = 0.0;
 			int i = 0;
-			foreach (double num2 in values)
+			foreach (double spacing in values)
 			{
-				if (num2 <= 0.0)
+				if (spacing <= 0.0)
 					return false;
 				// The first spacing is between the two middle columns and counts once; each
 				// further one sits on both sides and counts twice, so [0.1; 0.05] needs 0.1 + 2 ×
 				// 0.05 = 0.2 of plate width.
-				num1 += (i == 0 ? num2 : 2.0 * num2);
+				width += (i == 0 ? spacing : 2.0 * spacing);
 				i++;
 			}
 			if (!isPN90 && i > 1)
@@ -268,46 +267,46 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 			// At most cols − 1 spacings; without PN03200 or REXWORKS only one is allowed.
 			if (i > m_Data.Bolts.cols - 1)
 				return false;
-			return num1 <= m_Data.PlateRight.Front.Params.Dimens.dimX;
+			return width <= m_Data.PlateRight.Front.Params.Dimens.dimX;
 		}
 
 		private bool ValidateVerSpacing(List<double> values, IUnitObject uo)
 		{
-			double num1 = 0.0;
-			foreach (double num2 in values)
+			double height = 0.0;
+			foreach (double spacing in values)
 			{
-				if (num2 <= 0.0)
+				if (spacing <= 0.0)
 					return false;
-				num1 += num2;
+				height += spacing;
 			}
 			// Without symmetry the top distance h1 also uses plate height.
 			if (!m_Data.Bolts.symmetry)
-				num1 += m_Data.Bolts.dist_h1;
-			return num1 <= m_Data.PlateRight.Front.Params.Dimens.dimY;
+				height += m_Data.Bolts.dist_h1;
+			return height <= m_Data.PlateRight.Front.Params.Dimens.dimY;
 		}
 
 		private bool ValidateRows(double value, IUnitObject uo)
 		{
 			if ((int)value <= m_Data.Bolts.verSpac.Count)
 				return true;
-			double num1 = 0.0;
-			double num2 = 2.5 * m_Data.Bolts.diameter;
+			double height = 0.0;
+			double lastSpacing = 2.5 * m_Data.Bolts.diameter;
 			// Rows beyond the entered spacings repeat the last spacing, or 2.5 × diameter when
 			// none is entered, so this checks the height the rows would take after rowsEdit_Leave
 			// fills them in.
 			for (int index = 0; index < value - 1.0; ++index)
 			{
 				if (index != 0 && index - 1 < m_Data.Bolts.verSpac.Count)
-					num2 = m_Data.Bolts.verSpac[index - 1];
-				num1 += index < m_Data.Bolts.verSpac.Count ? m_Data.Bolts.verSpac[index] : num2;
+					lastSpacing = m_Data.Bolts.verSpac[index - 1];
+				height += index < m_Data.Bolts.verSpac.Count ? m_Data.Bolts.verSpac[index] : lastSpacing;
 			}
 			if (m_Data.Bolts.symmetry)
-				num1 += m_Data.Bolts.diameter;
+				height += m_Data.Bolts.diameter;
 			else if (m_Data.Bolts.diameter / 2.0 - m_Data.Bolts.dist_h1 > 0.0)
-				num1 += m_Data.Bolts.diameter;
+				height += m_Data.Bolts.diameter;
 			else
-				num1 += m_Data.Bolts.dist_h1 + m_Data.Bolts.diameter / 2.0;
-			return num1 <= m_Data.PlateRight.Front.Params.Dimens.dimY;
+				height += m_Data.Bolts.dist_h1 + m_Data.Bolts.diameter / 2.0;
+			return height <= m_Data.PlateRight.Front.Params.Dimens.dimY;
 		}
 
 		private bool ValidateCols(double value, IUnitObject uo)
@@ -329,28 +328,27 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 		{
 			m_Data.Bolts.equalSpac = equalSpacCheckBox.Checked;
 			REXDFM dfm = (base.ThisExtension as Extension).DFM;
-			List<double> listVer = new List<double>();
-			listVer = dfm.GetComplexDataBase(verSpacEdit);
+			List<double> listVer = dfm.GetComplexDataBase(verSpacEdit);
 			m_Data.Bolts.dist_h1 = dfm.GetDataBase(h1Edit);
-			int index1 = 0;
-			double num1 = !m_Data.Bolts.symmetry ? m_Data.Bolts.dist_h1 : 0.0;
+			int gaps = 0;
+			double height = !m_Data.Bolts.symmetry ? m_Data.Bolts.dist_h1 : 0.0;
 			// Stands in for an empty box so listVer[0] can be read.
 			if (listVer.Count == 0)
 				listVer.Add(0.1);
-			double num2 = listVer[0];
-			double num3 = 0.0;
+			double firstSpacing = listVer[0];
+			double spacing = 0.0;
 			m_Data.Bolts.verSpac.Clear();
-			num1 += m_Data.Bolts.diameter;
+			height += m_Data.Bolts.diameter;
 			for (int i = 0; i < m_Data.Bolts.rows - 1; i++)
 			{
-				num3 = i > listVer.Count - 1 ? listVer[listVer.Count - 1] : listVer[i];
-				num1 += equalSpacCheckBox.Checked ? num2 : num3;
-				if (num1 > m_Data.PlateRight.Front.Params.Dimens.dimY)
+				spacing = i > listVer.Count - 1 ? listVer[listVer.Count - 1] : listVer[i];
+				height += equalSpacCheckBox.Checked ? firstSpacing : spacing;
+				if (height > m_Data.PlateRight.Front.Params.Dimens.dimY)
 					break;
-				index1++;
-				m_Data.Bolts.verSpac.Add(equalSpacCheckBox.Checked ? num2 : num3);
+				gaps++;
+				m_Data.Bolts.verSpac.Add(equalSpacCheckBox.Checked ? firstSpacing : spacing);
 			}
-			m_Data.Bolts.rows = index1 + 1;
+			m_Data.Bolts.rows = gaps + 1;
 			dfm.SetDataBase(rowsEdit, m_Data.Bolts.rows);
 			dfm.SetComplexDataBase(verSpacEdit, m_Data.Bolts.verSpac);
 			SetH1();
@@ -363,32 +361,31 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 		{
 			m_Data.Bolts.equalHorSpac = horEqualSpacCheckBox.Checked;
 			REXDFM dfm = (base.ThisExtension as Extension).DFM;
-			List<double> listHor = new List<double>();
-			listHor = dfm.GetComplexDataBase(horSpacEdit);
+			List<double> listHor = dfm.GetComplexDataBase(horSpacEdit);
 			// Stands in for an empty box so listHor[0] can be read.
 			if (listHor.Count == 0)
 				listHor.Add(0.1);
-			int index1 = 0;
-			double num1 = 0.0;
-			bool flag = true;
-			double num2 = 0.0;
+			int pairs = 0;
+			double width = 0.0;
+			bool isFirst = true;
+			double spacing = 0.0;
 			m_Data.Bolts.horSpac.Clear();
 			for (int i = 0; i < m_Data.Bolts.cols / 2; i++)
 			{
-				num2 = i > listHor.Count - 1 ? listHor[listHor.Count - 1] : listHor[i];
-				if (flag)
+				spacing = i > listHor.Count - 1 ? listHor[listHor.Count - 1] : listHor[i];
+				if (isFirst)
 				{
-					num1 += listHor[0];
-					flag = false;
+					width += listHor[0];
+					isFirst = false;
 				}
 				else
-					num1 += horEqualSpacCheckBox.Checked ? 2.0 * listHor[0] : 2.0 * num2;
-				if (num1 > m_Data.PlateRight.Front.Params.Dimens.dimX)
+					width += horEqualSpacCheckBox.Checked ? 2.0 * listHor[0] : 2.0 * spacing;
+				if (width > m_Data.PlateRight.Front.Params.Dimens.dimX)
 					break;
-				index1++;
-				m_Data.Bolts.horSpac.Add(horEqualSpacCheckBox.Checked ? listHor[0] : num2);
+				pairs++;
+				m_Data.Bolts.horSpac.Add(horEqualSpacCheckBox.Checked ? listHor[0] : spacing);
 			}
-			m_Data.Bolts.cols = index1 * 2;
+			m_Data.Bolts.cols = pairs * 2;
 			dfm.SetDataBase(columnsEdit, m_Data.Bolts.cols);
 			dfm.SetComplexDataBase(horSpacEdit, m_Data.Bolts.horSpac);
 		}
@@ -397,17 +394,17 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 		{
 			REXDFM dfm = (base.ThisExtension as Extension).DFM;
 			m_Data.Bolts.rows = (int)dfm.GetDataBase(rowsEdit);
-			double num = 2.5 * m_Data.Bolts.diameter;
-			double[] verColpy = new double[m_Data.Bolts.verSpac.Count];
-			m_Data.Bolts.verSpac.CopyTo(verColpy);
+			double lastSpacing = 2.5 * m_Data.Bolts.diameter;
+			double[] verCopy = new double[m_Data.Bolts.verSpac.Count];
+			m_Data.Bolts.verSpac.CopyTo(verCopy);
 			m_Data.Bolts.verSpac.Clear();
 			// Missing spacings repeat the last one: [0.06; 0.07] with 5 rows becomes [0.06; 0.07;
 			// 0.07; 0.07]; an empty list gives 2.5 × diameter for each gap.
 			for (int i = 0; i < m_Data.Bolts.rows - 1; i++)
 			{
-				if (i != 0 && i - 1 < verColpy.Length)
-					num = verColpy[i - 1];
-				m_Data.Bolts.verSpac.Add(i < verColpy.Length ? verColpy[i] : num);
+				if (i != 0 && i - 1 < verCopy.Length)
+					lastSpacing = verCopy[i - 1];
+				m_Data.Bolts.verSpac.Add(i < verCopy.Length ? verCopy[i] : lastSpacing);
 			}
 			dfm.SetComplexDataBase(verSpacEdit, m_Data.Bolts.verSpac);
 			equalSpacCheckBox_CheckedChanged(sender, e);
@@ -419,22 +416,22 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 		{
 			REXDFM dfm = (base.ThisExtension as Extension).DFM;
 			m_Data.Bolts.cols = (int)dfm.GetDataBase(columnsEdit);
-			double num1 = 0.1;
-			double num2 = 0.0;
-			double[] horColpy = new double[m_Data.Bolts.horSpac.Count];
-			m_Data.Bolts.horSpac.CopyTo(horColpy);
+			double lastSpacing = 0.1;
+			double width = 0.0;
+			double[] horCopy = new double[m_Data.Bolts.horSpac.Count];
+			m_Data.Bolts.horSpac.CopyTo(horCopy);
 			m_Data.Bolts.horSpac.Clear();
 			// Switching to 4 columns marks the two outer rows at each end with 4 bolts unless some
 			// row already has 4.
 			if (m_Data.Bolts.cols == 4)
 			{
-				bool flag = false;
+				bool hasFourBolts = false;
 				for (int index = 0; index < m_Data.Bolts.rows; index++)
 				{
 					if (m_Data.Bolts.quantityH[index] == 4.0)
-						flag = true;
+						hasFourBolts = true;
 				}
-				if (!flag)
+				if (!hasFourBolts)
 				{
 					int count = m_Data.Bolts.quantityH.Count;
 					m_Data.Bolts.quantityH[0] = 4;
@@ -453,18 +450,18 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 			}
 			for (int index = 0; index < m_Data.Bolts.cols / 2; index++)
 			{
-				if (index != 0 && index - 1 < horColpy.Length)
-					num1 = horColpy[index - 1];
-				double num3 = index < horColpy.Length ? horColpy[index] : num1;
-				m_Data.Bolts.horSpac.Add(num3);
-				num2 += index == 0 ? num3 : 2.0 * num3;
+				if (index != 0 && index - 1 < horCopy.Length)
+					lastSpacing = horCopy[index - 1];
+				double spacing = index < horCopy.Length ? horCopy[index] : lastSpacing;
+				m_Data.Bolts.horSpac.Add(spacing);
+				width += index == 0 ? spacing : 2.0 * spacing;
 			}
-			double num4 = 0.0;
+			double edgeDist = 0.0;
 			if (REXInterfaceType.AdvSteel == base.ThisApplication.Context2.Product.Type)
 			switch (m_Data.Global.code)
 			{
 				case Data.JointCodeNumber.PN03200:
-					num4 = 1.5 * m_Data.Bolts.diameter;
+					edgeDist = 1.5 * m_Data.Bolts.diameter;
 					break;
 				case Data.JointCodeNumber.EURO:
 				case Data.JointCodeNumber.CSN:
@@ -472,27 +469,27 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 				case Data.JointCodeNumber.IS:
 				case Data.JointCodeNumber.BS5950:
 					double d = m_Data.Bolts.diameter;
-					double num5 = 0.0;
+					double clearance = 0.0;
 					if (d < 0.016)
-						num5 = 1E-3;
+						clearance = 1E-3;
 					else if (d >= 0.016 && d < 0.027)
-						num5 = 2E-3;
+						clearance = 2E-3;
 					else
-						num5 = 3E-3;
-					num4 = 1.2 * (d + num5);
+						clearance = 3E-3;
+					edgeDist = 1.2 * (d + clearance);
 					break;
 			}
-			// Usable width is the plate width less two edge distances; on other products num4
-			// stays 0. For d = 0.020, num5 = 0.002 and num4 = 1.2 × 0.022 = 0.0264, so a 0.2 plate
-			// leaves 0.1472. If the spacings overflow it, every spacing becomes num6 / (cols − 1),
+			// Usable width is the plate width less two edge distances; on other products edgeDist
+			// stays 0. For d = 0.020, clearance = 0.002 and edgeDist = 1.2 × 0.022 = 0.0264, so a 0.2 plate
+			// leaves 0.1472. If the spacings overflow it, every spacing becomes usableWidth / (cols − 1),
 			// e.g. 0.1472 / 3 ≈ 0.0491 for four columns.
-			double num6 = m_Data.PlateRight.Front.Params.Dimens.dimX - 2.0 * num4;
-			if (num2 > num6)
+			double usableWidth = m_Data.PlateRight.Front.Params.Dimens.dimX - 2.0 * edgeDist;
+			if (width > usableWidth)
 			{
-				double num3 = num6 / (m_Data.Bolts.cols - 1);
+				double spacing = usableWidth / (m_Data.Bolts.cols - 1);
 				m_Data.Bolts.horSpac.Clear();
 				for (int index = 0; index < m_Data.Bolts.cols / 2; index++)
-					m_Data.Bolts.horSpac.Add(num3);
+					m_Data.Bolts.horSpac.Add(spacing);
 			}
 			dfm.SetComplexDataBase(horSpacEdit, m_Data.Bolts.horSpac);
 			dfm.SetComplexDataBase(numBoltsRowEditBox, m_Data.Bolts.quantityH);
@@ -522,24 +519,23 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 		{
 			REXDFM dfm = (base.ThisExtension as Extension).DFM;
 			m_Data.Bolts.boltsNumSymmetry = numBoltsSymCheckBox.Checked;
-			List<double> dn = new List<double>();
-			dn = dfm.GetComplexDataBase(numBoltsRowEditBox);
+			List<double> dn = dfm.GetComplexDataBase(numBoltsRowEditBox);
 			m_Data.Bolts.quantityH.Clear();
 			// An empty box starts from the column count; with symmetry every row takes this first
 			// value, reduced like any other.
-			double num2 = dn.Count > 0 ? dn[0] : m_Data.Bolts.cols;
-			double num3 = num2;
+			double firstCount = dn.Count > 0 ? dn[0] : m_Data.Bolts.cols;
+			double lastCount = firstCount;
 			for (int i = 0; i < m_Data.Bolts.rows; i++)
 			{
 				// Only the two top and two bottom rows may hold 4 bolts; any other 4 is reduced to
 				// 2. This matches ValidateNumBoltsRow, which counts rows from 1.
-				bool uniqueNum = i == 0 || i == 1 || i == m_Data.Bolts.rows - 1 || i == m_Data.Bolts.rows - 2;
+				bool isOuterRow = i == 0 || i == 1 || i == m_Data.Bolts.rows - 1 || i == m_Data.Bolts.rows - 2;
 				if (i != 0 && i - 1 < dn.Count)
-					num3 = dn[i - 1];
-				double num1 = m_Data.Bolts.boltsNumSymmetry ? num2 : i > dn.Count - 1 ? num3 : dn[i];
-				if (!uniqueNum && num1 == 4.0)
-					num1 = 2;
-				m_Data.Bolts.quantityH.Add(num1);
+					lastCount = dn[i - 1];
+				double count = m_Data.Bolts.boltsNumSymmetry ? firstCount : i > dn.Count - 1 ? lastCount : dn[i];
+				if (!isOuterRow && count == 4.0)
+					count = 2;
+				m_Data.Bolts.quantityH.Add(count);
 			}
 			dfm.SetComplexDataBase(numBoltsRowEditBox, m_Data.Bolts.quantityH);
 		}
