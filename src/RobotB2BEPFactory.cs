@@ -40,7 +40,7 @@ namespace REX.DSteelConnB2BEP
 
         // local variable
         private JointCodeNumber m_CodeNumber;
-        private global::System.String m_CodeName;
+        private string m_CodeName;
         private RJointKnee m_JointKnee;
         private RJointConnectionInfo m_JointInfo;
         /// <summary>
@@ -117,7 +117,7 @@ namespace REX.DSteelConnB2BEP
             Converter.Convert(m_JointKnee.BoltsDimensionNamesVector, ref data.Bolts.diam);
             Converter.Convert(m_JointKnee.BoltsClassVector, ref data.Bolts.cls);
             // The catalogue dimension count is passed so the conversion reads every entry.
-            Converter.Convert(m_JointKnee.BoltsDimensionsVector, ref data.Bolts.diams, (int)m_JointKnee.BoltsDimensionsVector.Count, enumUnits, extension);
+            Converter.Convert(m_JointKnee.BoltsDimensionsVector, ref data.Bolts.diams, m_JointKnee.BoltsDimensionsVector.Count, enumUnits, extension);
             return true;
         }
         /// <summary>
@@ -232,14 +232,14 @@ namespace REX.DSteelConnB2BEP
         private bool Load()
         {
             // The active steel code decides which parameter block ReadData and WriteData exchange.
-            m_CodeNumber = (JointCodeNumber)((IRobotProjectPreferences)((IRobotProject)((IRobotApplication)m_RobotApp).Project).Preferences).GetActiveCodeNumber(IRobotCodeType.I_CT_STEEL);
-            m_CodeName = ((IRobotProjectPreferences)((IRobotProject)((IRobotApplication)m_RobotApp).Project).Preferences).GetActiveCode(IRobotCodeType.I_CT_STEEL);
+            m_CodeNumber = (JointCodeNumber)m_RobotApp.Project.Preferences.GetActiveCodeNumber(IRobotCodeType.I_CT_STEEL);
+            m_CodeName = m_RobotApp.Project.Preferences.GetActiveCode(IRobotCodeType.I_CT_STEEL);
 
             // The connection info is kept so the definition type and node can be used when reading
             // sections and writing back.
-            m_JointInfo = (((IRobotProject)((IRobotApplication)m_RobotApp).Project).Connections).GetInfo(-1);
+            m_JointInfo = m_RobotApp.Project.Connections.GetInfo(-1);
 
-            var iJointKnee = (((IRobotProject)((IRobotApplication)m_RobotApp).Project).Connections).Get(-1);
+            var iJointKnee = m_RobotApp.Project.Connections.Get(-1);
             // Load returns false when there is no connection or when it is not a knee joint. In
             // that case m_JointKnee keeps its previous value.
             if (iJointKnee != null)
@@ -409,7 +409,7 @@ namespace REX.DSteelConnB2BEP
                 // After the joint is sent to Robot, the info is re-read so that m_JointInfo
                 // matches what Robot now holds.
                 m_JointKnee.SetToRobot(m_JointInfo);
-                m_JointInfo = (((IRobotProject)((IRobotApplication)m_RobotApp).Project).Connections).GetInfo(-1);
+                m_JointInfo = m_RobotApp.Project.Connections.GetInfo(-1);
             }
 
             return true;
@@ -420,8 +420,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private bool ReadData_EURO2004(ref RJointKnee jointKnee)
         {
-            Data data = ((Extension)ThisExtension).Data;
-
             return true;
         }
 
@@ -430,8 +428,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private bool WriteData_EURO2004(ref RJointKnee jointKnee)
         {
-            Data data = ((Extension)ThisExtension).Data;
-
             return true;
         }
 
@@ -440,7 +436,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private bool ReadData_CM66(ref RJointKnee jointKnee)
         {
-            Data data = ((Extension)ThisExtension).Data;
             return true;
         }
 
@@ -449,8 +444,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private bool WriteData_CM66(ref RJointKnee jointKnee)
         {
-            Data data = ((Extension)ThisExtension).Data;
-
             return true;
         }
 
@@ -459,8 +452,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private bool ReadData_PN90(ref RJointKnee jointKnee)
         {
-            Data data = ((Extension)ThisExtension).Data;
-
             return true;
         }
 
@@ -469,7 +460,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private bool WriteData_PN90(ref RJointKnee jointKnee)
         {
-            Data data = ((Extension)ThisExtension).Data;
             return true;
         }
         #endregion
@@ -536,8 +526,8 @@ namespace REX.DSteelConnB2BEP
             Converter.Convert(par.quantityH, jointKnee.Bolts.QuantityH, EUnitType.DEFAULT_eu_integer, ThisExtension);
 
             // Robot stores these flags as integers 1/0.
-            jointKnee.Bolts.EqualSpac = par.equalSpac == true ? 1 : 0;
-            jointKnee.Bolts.Symmetry = par.symmetry == true ? 1 : 0;
+            jointKnee.Bolts.EqualSpac = par.equalSpac == true ? TRUE : FALSE;
+            jointKnee.Bolts.Symmetry = par.symmetry == true ? TRUE : FALSE;
 
             // Only the two known shear portion types are written. Any other value leaves Robot's
             // setting unchanged.
@@ -566,8 +556,8 @@ namespace REX.DSteelConnB2BEP
             // Prepare array of quantity bolts position
             Converter.Convert(jointKnee.Bolts.QuantityH, ref par.quantityH, jointKnee.Bolts.Rows, EUnitType.DEFAULT_eu_integer, ThisExtension);
 
-            par.equalSpac = jointKnee.Bolts.EqualSpac == 1 ? true : false;
-            par.symmetry = jointKnee.Bolts.Symmetry == 1 ? true : false;
+            par.equalSpac = jointKnee.Bolts.EqualSpac == TRUE ? true : false;
+            par.symmetry = jointKnee.Bolts.Symmetry == TRUE ? true : false;
             par.cols = jointKnee.Bolts.Cols;
             par.rows = jointKnee.Bolts.Rows;
             par.dist_h1 = units.BaseFromInterface(jointKnee.Bolts.Height1, enumUnits);
@@ -577,7 +567,7 @@ namespace REX.DSteelConnB2BEP
             Converter.Convert(jointKnee.BoltsClassVector, ref par.cls);
             // The full catalogue is reloaded on every read, so the indexes below match the current
             // lists.
-            Converter.Convert(jointKnee.BoltsDimensionsVector, ref par.diams, (int)jointKnee.BoltsDimensionsVector.Count, enumUnits, (REX.Common.REXExtension)((Extension)ThisExtension));
+            Converter.Convert(jointKnee.BoltsDimensionsVector, ref par.diams, jointKnee.BoltsDimensionsVector.Count, enumUnits, ThisExtension);
 
             // -1 marks a diameter or class name that is not in the catalogue. GetData then skips
             // writing it.
@@ -599,8 +589,7 @@ namespace REX.DSteelConnB2BEP
                     break;
                 }
             }
-            var sp = jointKnee.Bolts.ShearPortion;
-            switch (sp)
+            switch (jointKnee.Bolts.ShearPortion)
             {
                 // Other shear portion values leave the model's previous setting in place.
                 case IRJointBoltShearPortion.I_JBSP_THREADED:
@@ -618,12 +607,10 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private void GetData(PlateDimens par, RJointPlate jointPlate)
         {
-            REXUnits units = ThisExtension.Units;
-
             jointPlate.Length = ThisExtension.Units.Interface(par.dimY, enumUnits);
             jointPlate.Width = ThisExtension.Units.Interface(par.dimX, enumUnits);
             jointPlate.Thick = ThisExtension.Units.Interface(par.thick, enumUnits);
-            jointPlate.Exist = par.exist == true ? 1 : 0;
+            jointPlate.Exist = par.exist == true ? TRUE : FALSE;
         }
 
         private void SetData(ref PlateDimens par, RJointPlate jointPlate)
@@ -633,7 +620,7 @@ namespace REX.DSteelConnB2BEP
             par.dimX = ThisExtension.Units.BaseFromInterface(jointPlate.Width, enumUnits);
             par.thick = ThisExtension.Units.BaseFromInterface(jointPlate.Thick, enumUnits);
             // Only exactly 1 counts as existing. Any other integer reads as false.
-            par.exist = jointPlate.Exist == 1 ? true : false;
+            par.exist = jointPlate.Exist == TRUE ? true : false;
         }
 
 
@@ -643,8 +630,6 @@ namespace REX.DSteelConnB2BEP
         private void GetData(BracketParams par, RJointKneeBracket jointKneeBracket, IRJointKneeReinfType reinfType)
         {
             reinfType = (IRJointKneeReinfType)par.type;
-
-            REXUnits units = ThisExtension.Units;
 
             jointKneeBracket.Height = ThisExtension.Units.Interface(par.height, enumUnits);
             jointKneeBracket.Length = ThisExtension.Units.Interface(par.length, enumUnits);
@@ -661,8 +646,6 @@ namespace REX.DSteelConnB2BEP
             // bracket object.
             par.type = (BracketParams.Type)reinfType;
 
-            REXUnits units = ThisExtension.Units;
-
             par.materialName = jointKneeBracket.Material;
             par.height = ThisExtension.Units.BaseFromInterface(jointKneeBracket.Height, enumUnits);
             par.length = ThisExtension.Units.BaseFromInterface(jointKneeBracket.Length, enumUnits);
@@ -677,8 +660,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private void GetData(ParamEC32 par, RJointKneeCodeParamsEC32 jointKneeCode)
         {
-            REXUnits units = ThisExtension.Units;
-
             // EC32:
             EUnitType DEFAULT_eu_none = REX.Internals.Utilities.RUnitUtilitiesControl.EDefaultProjectUnit.DEFAULT_eu_none;
             EUnitType lengthUnit = REX.Internals.Utilities.RUnitUtilitiesControl.EDefaultProjectUnit.DEFAULT_eu_length;
@@ -703,7 +684,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private void SetData(ref ParamEC32 par, RJointKneeCodeParamsEC32 jointKneeCode)
         {
-            REXUnits units = ThisExtension.Units;
             EUnitType DEFAULT_eu_none = REX.Internals.Utilities.RUnitUtilitiesControl.EDefaultProjectUnit.DEFAULT_eu_none;
             // EC32:
             EUnitType lengthUnit = REX.Internals.Utilities.RUnitUtilitiesControl.EDefaultProjectUnit.DEFAULT_eu_length;
@@ -729,8 +709,8 @@ namespace REX.DSteelConnB2BEP
         {
             // The PN-90 coefficients are dimensionless, and the read side converts them with the
             // no-unit type.
-            jointKneeCode.AutoCalc = par.omegaAutoTxt == true ? (int)1 : (int)0;
-            jointKneeCode.MultiVarLoad = par.variableLoads == true ? (int)1 : (int)0;
+            jointKneeCode.AutoCalc = par.omegaAutoTxt == true ? TRUE : FALSE;
+            jointKneeCode.MultiVarLoad = par.variableLoads == true ? TRUE : FALSE;
             jointKneeCode.Category = par.category;
             jointKneeCode.ConditionalFactor = par.coeff_alfa;
             jointKneeCode.FrictionCoeff = par.coeff_friction;
@@ -755,12 +735,10 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private void SetData(ref ParamPN90 par, RJointKneeCodeParamsPN90 jointKneeCode)
         {
-            REXUnits units = ThisExtension.Units;
-
             EUnitType DEFAULT_eu_none = REX.Internals.Utilities.RUnitUtilitiesControl.EDefaultProjectUnit.DEFAULT_eu_none;
 
-            par.variableLoads = jointKneeCode.MultiVarLoad == 1 ? true : false;
-            par.omegaAutoTxt = jointKneeCode.AutoCalc == 1 ? true : false;
+            par.variableLoads = jointKneeCode.MultiVarLoad == TRUE ? true : false;
+            par.omegaAutoTxt = jointKneeCode.AutoCalc == TRUE ? true : false;
             par.category = jointKneeCode.Category;
             par.coeff_alfa = ThisExtension.Units.BaseFromInterface(jointKneeCode.ConditionalFactor, DEFAULT_eu_none);
             par.coeff_friction = ThisExtension.Units.BaseFromInterface(jointKneeCode.FrictionCoeff, DEFAULT_eu_none);
@@ -835,12 +813,12 @@ namespace REX.DSteelConnB2BEP
         private void SetData(ref StiffenersParams par, RJointKnee jointKnee)
         {
             // Additional horizontal
-            par.HorClmn.exist = jointKnee.WebColumnStiffenerHUpper.Exist == 1 || jointKnee.WebColumnStiffenerHLower.Exist == 1;
+            par.HorClmn.exist = jointKnee.WebColumnStiffenerHUpper.Exist == TRUE || jointKnee.WebColumnStiffenerHLower.Exist == TRUE;
             par.HorClmn.upThick = jointKnee.WebColumnStiffenerHUpper.Thick;
             par.HorClmn.downThick = jointKnee.WebColumnStiffenerHLower.Thick;
 
             // Additional vertical
-            par.VerBeam.exist = jointKnee.WebBeamStiffenerVUpper.Exist == 1 || jointKnee.WebBeamStiffenerVLower.Exist == 1;
+            par.VerBeam.exist = jointKnee.WebBeamStiffenerVUpper.Exist == TRUE || jointKnee.WebBeamStiffenerVLower.Exist == TRUE;
             par.VerBeam.upThick = jointKnee.WebBeamStiffenerVUpper.Thick;
             par.VerBeam.downThick = jointKnee.WebBeamStiffenerVLower.Thick;
 
@@ -861,16 +839,16 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private void GetData(StiffenersParams par, RJointKnee jointKnee)
         {
-            Data DefData = ((Extension)ThisExtension).Data;
+            Data data = ((Extension)ThisExtension).Data;
 
             // Additional horizontal
-            jointKnee.WebColumnStiffenerHUpper.Exist = par.HorClmn.exist == true ? 1 : 0;
-            jointKnee.WebColumnStiffenerHLower.Exist = par.HorClmn.exist == true ? 1 : 0;
+            jointKnee.WebColumnStiffenerHUpper.Exist = par.HorClmn.exist == true ? TRUE : FALSE;
+            jointKnee.WebColumnStiffenerHLower.Exist = par.HorClmn.exist == true ? TRUE : FALSE;
             // Stiffener size is derived from the column section: length h - 2·tf and width (b -
             // tw)/2. For example, h = 300, tf = 10, b = 150 and tw = 7 give a length of 280 and a
             // width of 71.5.
-            jointKnee.WebColumnStiffenerHUpper.Length = DefData.BeamL.Section.Dimens.h - 2 * DefData.BeamL.Section.Dimens.tf;
-            jointKnee.WebColumnStiffenerHUpper.Width = 0.5 * (DefData.BeamL.Section.Dimens.b - DefData.BeamL.Section.Dimens.tw);
+            jointKnee.WebColumnStiffenerHUpper.Length = data.BeamL.Section.Dimens.h - 2 * data.BeamL.Section.Dimens.tf;
+            jointKnee.WebColumnStiffenerHUpper.Width = 0.5 * (data.BeamL.Section.Dimens.b - data.BeamL.Section.Dimens.tw);
             jointKnee.WebColumnStiffenerHUpper.Thick = par.HorClmn.upThick;
             jointKnee.WebColumnStiffenerHLower.Thick = par.HorClmn.downThick;
             // The lower stiffener copies the upper one's length and width, so the upper one must
@@ -879,10 +857,10 @@ namespace REX.DSteelConnB2BEP
             jointKnee.WebColumnStiffenerHLower.Width = jointKnee.WebColumnStiffenerHUpper.Width;
 
             // Additional vertical
-            jointKnee.WebBeamStiffenerVUpper.Length = DefData.BeamR.Section.Dimens.h - 2 * DefData.BeamR.Section.Dimens.tf;
-            jointKnee.WebBeamStiffenerVUpper.Width = 0.5 * (DefData.BeamR.Section.Dimens.bf - DefData.BeamR.Section.Dimens.tw);
-            jointKnee.WebBeamStiffenerVUpper.Exist = par.VerBeam.exist == true ? 1 : 0;
-            jointKnee.WebBeamStiffenerVLower.Exist = par.VerBeam.exist == true ? 1 : 0;
+            jointKnee.WebBeamStiffenerVUpper.Length = data.BeamR.Section.Dimens.h - 2 * data.BeamR.Section.Dimens.tf;
+            jointKnee.WebBeamStiffenerVUpper.Width = 0.5 * (data.BeamR.Section.Dimens.bf - data.BeamR.Section.Dimens.tw);
+            jointKnee.WebBeamStiffenerVUpper.Exist = par.VerBeam.exist == true ? TRUE : FALSE;
+            jointKnee.WebBeamStiffenerVLower.Exist = par.VerBeam.exist == true ? TRUE : FALSE;
             jointKnee.WebBeamStiffenerVUpper.Thick = par.VerBeam.upThick;
             jointKnee.WebBeamStiffenerVLower.Thick = par.VerBeam.downThick;
             jointKnee.WebBeamStiffenerVLower.Length = jointKnee.WebBeamStiffenerVUpper.Length;
@@ -904,8 +882,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private void SetData(ref WeldsParams par, RJointKnee jointKnee)
         {
-            REXUnits units = ThisExtension.Units;
-
             // Weld throats are converted with the section dimension unit in both directions.
             par.flange = ThisExtension.Units.BaseFromInterface(jointKnee.WeldFlange.Thick, enumUnits);
             par.web = ThisExtension.Units.BaseFromInterface(jointKnee.WeldWeb.Thick, enumUnits);
@@ -921,8 +897,6 @@ namespace REX.DSteelConnB2BEP
         /// </summary>
         private void GetData(WeldsParams par, RJointKnee jointKnee)
         {
-            REXUnits units = ThisExtension.Units;
-
 
             jointKnee.WeldFlange.Thick = ThisExtension.Units.Interface(par.flange, enumUnits);
             jointKnee.WeldWeb.Thick = ThisExtension.Units.Interface(par.web, enumUnits);
@@ -947,7 +921,7 @@ namespace REX.DSteelConnB2BEP
         private void SetData(ref GlobalParams par, RJointKnee jointKnee)
         {
             par.isBolted = jointKnee.Type == IRJointConnectionType.I_JCT_BOLTED ? true : false;
-            par.isDefComponentMaterialSet = jointKnee.IsDefComponentMaterialSet == 1 ? true : false;
+            par.isDefComponentMaterialSet = jointKnee.IsDefComponentMaterialSet == TRUE ? true : false;
             // Any connection that is not a definition type is treated as coming from the
             // structure.
             par.isFromStructure = !(m_JointInfo.DefType == IRJointConnectionDefType.I_JCDT_DEFINITION);
@@ -971,8 +945,8 @@ namespace REX.DSteelConnB2BEP
         private void GetData(GlobalParams par, RJointKnee jointKnee)
         {
             // Robot stores bolted as an integer 1/0.
-            jointKnee.IsBolted = par.isBolted == true ? 1 : 0;
-            jointKnee.IsDefComponentMaterialSet = par.isDefComponentMaterialSet == true ? 1 : 0;
+            jointKnee.IsBolted = par.isBolted == true ? TRUE : FALSE;
+            jointKnee.IsDefComponentMaterialSet = par.isDefComponentMaterialSet == true ? TRUE : FALSE;
             jointKnee.DefComponentMaterial = par.defComponentMaterialName;
 
             switch (par.knee_type)
