@@ -257,7 +257,7 @@ namespace REX.DSteelConnB2BEP
 						} else if (this.ThisApplication.Context2.Product.Type == REXInterfaceType.RexRobot) {
 							// In Robot the dialog shows its own UI only when it is started with an
 							// empty run context.
-							if ((string)this.ExtensionContext.Control.RunContext == "") {
+							if (this.ExtensionContext.Control.RunContext == "") {
 								return true;
 							} else {
 								return false;

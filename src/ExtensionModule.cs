@@ -21,19 +21,19 @@ namespace REX.DSteelConnB2BEP
             {
                 AppRef = new Application(); 
                 
-                REXContext ReactContext = new REXContext();
+                REXContext RexContext = new REXContext();
                 // The extension runs in dedicated mode with no parent window, so it is not docked
                 // inside a host window.
-                ReactContext.Control.Mode = REXMode.Dedicated;
-                ReactContext.Control.ControlMode = REXControlMode.Dedicated;
-                ReactContext.Product.Type = REXInterfaceType.Extension;
-                ReactContext.Control.Parent = null;
+                RexContext.Control.Mode = REXMode.Dedicated;
+                RexContext.Control.ControlMode = REXControlMode.Dedicated;
+                RexContext.Product.Type = REXInterfaceType.Extension;
+                RexContext.Control.Parent = null;
 
                 REXEnvironment Env = new REXEnvironment(REXConst.ENG_DedicatedVersionName);
                     
                 // The && short-circuit means Create is only called after the engine has loaded
                 // successfully.
-                if (Env.LoadEngine(ref ReactContext) && AppRef.Create(ref ReactContext))
+                if (Env.LoadEngine(ref RexContext) && AppRef.Create(ref RexContext))
                 {
                     AppRef.Show();
                     

@@ -75,23 +75,23 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
             dfm = ((Extension)ThisExtension).DFM;
 
             // Every coefficient is dimensionless, so all boxes share one unit type.
-            EUnitType alphaType = EUnitType.RT_NONE;
-            dfm.AddUnitObject(alfasTextBox, alphaType, 1);
-            dfm.AddUnitObject(miTextBox, alphaType, 1);
-            dfm.AddUnitObject(wt1BendingTextBox, alphaType, 1);
-            dfm.AddUnitObject(wt2BendingTextBox, alphaType, 1);
-            dfm.AddUnitObject(wt3BendingTextBox, alphaType, 1);
-            dfm.AddUnitObject(wt4BendingTextBox, alphaType, 1);
-            dfm.AddUnitObject(wr1BendingTextBox, alphaType, 1);
-            dfm.AddUnitObject(wr2BendingTextBox, alphaType, 1);
-            dfm.AddUnitObject(wr3BendingTextBox, alphaType, 1);
-            dfm.AddUnitObject(wr4BendingTextBox, alphaType, 1);
-            dfm.AddUnitObject(wt1TensionTextBox, alphaType, 1);
-            dfm.AddUnitObject(wt2TensionTextBox, alphaType, 1);
-            dfm.AddUnitObject(wt3TensionTextBox, alphaType, 1);
-            dfm.AddUnitObject(wr1TensionTextBox, alphaType, 1);
-            dfm.AddUnitObject(wr2TensionTextBox, alphaType, 1);
-            dfm.AddUnitObject(wr3TensionTextBox, alphaType, 1);
+            EUnitType unitType = EUnitType.RT_NONE;
+            dfm.AddUnitObject(alfasTextBox, unitType, 1);
+            dfm.AddUnitObject(miTextBox, unitType, 1);
+            dfm.AddUnitObject(wt1BendingTextBox, unitType, 1);
+            dfm.AddUnitObject(wt2BendingTextBox, unitType, 1);
+            dfm.AddUnitObject(wt3BendingTextBox, unitType, 1);
+            dfm.AddUnitObject(wt4BendingTextBox, unitType, 1);
+            dfm.AddUnitObject(wr1BendingTextBox, unitType, 1);
+            dfm.AddUnitObject(wr2BendingTextBox, unitType, 1);
+            dfm.AddUnitObject(wr3BendingTextBox, unitType, 1);
+            dfm.AddUnitObject(wr4BendingTextBox, unitType, 1);
+            dfm.AddUnitObject(wt1TensionTextBox, unitType, 1);
+            dfm.AddUnitObject(wt2TensionTextBox, unitType, 1);
+            dfm.AddUnitObject(wt3TensionTextBox, unitType, 1);
+            dfm.AddUnitObject(wr1TensionTextBox, unitType, 1);
+            dfm.AddUnitObject(wr2TensionTextBox, unitType, 1);
+            dfm.AddUnitObject(wr3TensionTextBox, unitType, 1);
 
             // Only the omega boxes get bounds here. Alpha and mu have no minimum or maximum set
             // through dfm.
@@ -256,7 +256,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
         {
             // This holds the opposite of the check state. The omega boxes are editable only while
             // automatic calculation is off.
-            bool isChecked = !(sender as CheckBox).Checked;
+            bool isEditable = !(sender as CheckBox).Checked;
 
             // Only REXEditBox and REXIndexLabel children are switched. Any other control in the
             // group keeps its state.
@@ -264,26 +264,26 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
             {
                 if (item is REXEditBox)
                 {
-                    (item as REXEditBox).OnDisableAction = isChecked ? EOnDisable.ODA_NOPAINT : EOnDisable.ODA_PAINT;
-                    (item as REXEditBox).Enabled = isChecked;
+                    (item as REXEditBox).OnDisableAction = isEditable ? EOnDisable.ODA_NOPAINT : EOnDisable.ODA_PAINT;
+                    (item as REXEditBox).Enabled = isEditable;
                 }
 
                 if (item is REXIndexLabel)
                 {
-                    (item as REXIndexLabel).Enabled = isChecked;
+                    (item as REXIndexLabel).Enabled = isEditable;
                 }
             }
             foreach (Control item in TensionGroupBox.Controls)
             {
                 if (item is REXEditBox)
                 {
-                    (item as REXEditBox).OnDisableAction = isChecked ? EOnDisable.ODA_NOPAINT : EOnDisable.ODA_PAINT;
-                    (item as REXEditBox).Enabled = isChecked;
+                    (item as REXEditBox).OnDisableAction = isEditable ? EOnDisable.ODA_NOPAINT : EOnDisable.ODA_PAINT;
+                    (item as REXEditBox).Enabled = isEditable;
                 }
 
                 if (item is REXIndexLabel)
                 {
-                    (item as REXIndexLabel).Enabled = isChecked;
+                    (item as REXIndexLabel).Enabled = isEditable;
                 }
             }
         }

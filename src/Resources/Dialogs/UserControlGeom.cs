@@ -283,7 +283,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 			// refreshes the pictures on the other pages.
 			onSetDialogFlag = false;
 			if (m_Data.Global.isBolted)	
-				boldedRadio_CheckedChanged(null, null);
+				boltedRadio_CheckedChanged(null, null);
 			else
 				weldedRadio_CheckedChanged(null, null);
 
@@ -325,7 +325,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 			// Of this page's own boxes, only the two angles and the joint type are read back.
 			// Section data goes through the sub-controls' SetData calls above.
 			m_Data.BeamR.angle					= ((Extension)ThisExtension).DFM.GetDataBase(this.angleEditBox);
-			m_Data.BeamL.angle					= ((Extension)ThisExtension).DFM.GetDataBase(this.angleLeftEditBox); ;
+			m_Data.BeamL.angle					= ((Extension)ThisExtension).DFM.GetDataBase(this.angleLeftEditBox);
 
 			m_Data.Global.isBolted				= boltedRadio.Checked;
 		} // end of SetData method
@@ -334,7 +334,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 		/// L4 is shown only for bolted joints. L6 is touched only in Robot with the PN03200 code,
 		/// and only when that layout item exists.
 		/// </summary>
-		private void boldedRadio_CheckedChanged(object sender, EventArgs e)
+		private void boltedRadio_CheckedChanged(object sender, EventArgs e)
 		{
 			if (onSetDialogFlag)
 				return;
@@ -352,7 +352,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 						ThisExtension.Layout.GetItem("L6").Visible = true;
 
 			ThisExtension.Layout.Update();
-		} // end of boldedRadio_CheckedChanged method
+		} // end of boltedRadio_CheckedChanged method
 
 		private void weldedRadio_CheckedChanged(object sender, EventArgs e)
 		{
@@ -821,7 +821,7 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs
 			this.boltedRadio.Name = "boltedRadio";
 			this.boltedRadio.TabStop = true;
 			this.boltedRadio.UseVisualStyleBackColor = true;
-			this.boltedRadio.CheckedChanged += new EventHandler(this.boldedRadio_CheckedChanged);
+			this.boltedRadio.CheckedChanged += new EventHandler(this.boltedRadio_CheckedChanged);
 			// 
 			// secondElemGroup
 			// 

@@ -39,10 +39,10 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.BracketsFrames
             m_BmpUpLeft = Properties.Resources.BMP_Bracket_low_plate;
             // The canvas takes the box size, known only after InitializeComponent; the image is
             // drawn unscaled at the corner, so a larger one is clipped.
-            Bitmap g_Bmp = new Bitmap(pictureBox.Width, pictureBox.Height);
-            using (Graphics g = Graphics.FromImage(g_Bmp))
+            Bitmap canvas = new Bitmap(pictureBox.Width, pictureBox.Height);
+            using (Graphics g = Graphics.FromImage(canvas))
                 g.DrawImage(m_BmpUpLeft, new Point(0, 0));
-            pictureBox.Image = g_Bmp;
+            pictureBox.Image = canvas;
         }
 
         /// <summary>

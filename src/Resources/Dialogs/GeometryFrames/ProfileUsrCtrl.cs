@@ -165,24 +165,24 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs.GeometryFrames
             if (joint != null && joint.DefType != IRJointConnectionDefType.I_JCDT_DEFAULT
                 && app.Project.Structure.Labels.IsAvailable(IRobotLabelType.I_LT_BAR_SECTION, sectionName))
             {
-                IRobotLabel l = app.Project.Structure.Labels.Create(IRobotLabelType.I_LT_BAR_SECTION, sectionName);
-                if (l != null)
+                IRobotLabel label = app.Project.Structure.Labels.Create(IRobotLabelType.I_LT_BAR_SECTION, sectionName);
+                if (label != null)
                 {
-                    m_Section = l.Data as IRobotBarSectionData;
+                    m_Section = label.Data as IRobotBarSectionData;
                     err = false;
                 }
             }
             if (err)
             {
-                string nameD = app.Project.Structure.Labels.GetDefault(IRobotLabelType.I_LT_BAR_SECTION);
-                IRobotLabel s = app.Project.Structure.Labels.Create(IRobotLabelType.I_LT_BAR_SECTION, nameD);
-                if (s == null)
+                string defaultName = app.Project.Structure.Labels.GetDefault(IRobotLabelType.I_LT_BAR_SECTION);
+                IRobotLabel defaultLabel = app.Project.Structure.Labels.Create(IRobotLabelType.I_LT_BAR_SECTION, defaultName);
+                if (defaultLabel == null)
                 {
                     app.Interactive = interactive;
                     return;
                 }
 
-                m_Section = s.Data as IRobotBarSectionData;
+                m_Section = defaultLabel.Data as IRobotBarSectionData;
                 m_Section.LoadFromDBase(sectionName);
             }
             app.Interactive = interactive;
