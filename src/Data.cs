@@ -113,12 +113,12 @@ namespace REX.DSteelConnB2BEP
             public int cls_idx = 0;
             public string[] cls = new string[1];
             // liczba rzędów i kolumn
-            public int rows;
             /// <summary>
             /// With rows rows there are rows - 1 vertical gaps held in verSpac. The defaults have 6
             /// rows and 5 spacings of 100. Changing rows without resizing verSpac leaves the two
             /// counts out of step.
             /// </summary>
+            public int rows;
             public int cols;
             public double dist_h1;
             public bool symmetry = false;
@@ -355,7 +355,7 @@ namespace REX.DSteelConnB2BEP
         #endregion
 
         /// <summary>
-        /// The values are explicit and run from 501 to 527. There is no 516, so a cast from an int
+        /// The values are explicit and run from 501 to 529. There is no 516, so a cast from an int
         /// in that range can give an undefined value.
         /// </summary>
         public enum JointCodeNumber

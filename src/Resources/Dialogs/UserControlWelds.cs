@@ -168,7 +168,6 @@ namespace REX.DSteelConnB2BEP.Resources.Dialogs {
       verPlateLabel3.Enabled = visible;
       verPlateEdit.Enabled = visible;
 
-      verPlateEdit.Enabled = visible;
       // While disabled the fields are cleared; when enabled they keep and show their value.
       horPlateEdit.OnDisableAction = ( visible ) ? REX.Controls.Common.EOnDisable.EditableAndValue : REX.Controls.Common.EOnDisable.DisableAndClear;
       verPlateEdit.OnDisableAction = ( visible ) ? REX.Controls.Common.EOnDisable.EditableAndValue : REX.Controls.Common.EOnDisable.DisableAndClear;
